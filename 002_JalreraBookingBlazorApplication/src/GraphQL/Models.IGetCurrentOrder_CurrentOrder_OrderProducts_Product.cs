@@ -1,0 +1,14 @@
+using Jalrera.Booking.Blazor.Application.GraphQL;
+
+#nullable enable
+
+namespace Jalrera.Booking.Blazor.Application.GraphQL
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    public interface IGetCurrentOrder_CurrentOrder_OrderProducts_Product
+    {
+        public string Id { get; }
+        public decimal Price { get; }
+        public string Key { get; }
+    }
+}

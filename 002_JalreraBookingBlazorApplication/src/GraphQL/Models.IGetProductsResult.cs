@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using StrawberryShake;
+using Jalrera.Booking.Blazor.Application.GraphQL;
+using Jalrera.Booking.Blazor.Application.GraphQL.Serialization;
+
+#nullable enable
+
+namespace Jalrera.Booking.Blazor.Application.GraphQL
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    [global::System.Text.Json.Serialization.JsonConverter(typeof(InterfaceConverterFactory<GetProductsResult, IGetProductsResult>))]
+    public interface IGetProductsResult
+    {
+        public IReadOnlyList<IGetProducts_Products> Products { get; }
+    }
+}

@@ -1,0 +1,15 @@
+using StrawberryShake;
+using Jalrera.Booking.Blazor.Application.GraphQL;
+
+#nullable enable
+
+namespace Jalrera.Booking.Blazor.Application.GraphQL
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    public interface ILanguageFields
+    {
+        public string Code { get; }
+
+        public string Name { get; }
+    }
+}

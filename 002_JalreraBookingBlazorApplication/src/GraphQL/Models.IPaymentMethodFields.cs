@@ -1,0 +1,10 @@
+namespace Jalrera.Booking.Blazor.Application.GraphQL
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    public interface IPaymentMethodFields
+    {
+        public string Id { get; }
+
+        public string Name { get; }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using StrawberryShake;
+using StrawberryShake.Internal;
+
+namespace Jalrera.Booking.Blazor.Application.GraphQL.State
+{
+    [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    public class AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProductFromOrderProductEntityMapper
+        : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct>
+    {
+        private readonly global::StrawberryShake.IEntityStore _entityStore;
+
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> _addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper;
+
+        public AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProductFromOrderProductEntityMapper(
+            global::StrawberryShake.IEntityStore entityStore,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper)
+        {
+            _entityStore = entityStore ?? throw new System.ArgumentNullException(nameof(entityStore));
+            _addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper = addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper ?? throw new System.ArgumentNullException(nameof(addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper));
+        }
+
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct Map(
+            global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity entity,
+            global::StrawberryShake.IEntityStoreSnapshot? snapshot = default)
+        {
+            if (snapshot is null)
+            {
+                snapshot = _entityStore.CurrentSnapshot;
+            }
+
+            return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct(
+                entity.Id,
+                entity.ProductId,
+                entity.OrderId,
+                entity.Amount,
+                entity.ProductVariantId,
+                entity.EventId,
+                MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product(entity.Product, snapshot));
+        }
+
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product? MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product(
+            global::StrawberryShake.EntityId? entityId,
+            global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        {
+            if (!entityId.HasValue)
+            {
+                return null;
+            }
+
+            if (entityId.Value.Name.Equals("Product", global::System.StringComparison.Ordinal))
+            {
+                return _addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException(), default);
+            }
+
+            throw new global::System.NotSupportedException();
+        }
+    }
+}
