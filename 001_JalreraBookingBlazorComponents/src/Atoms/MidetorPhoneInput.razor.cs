@@ -3,6 +3,7 @@ using Jalrera.Booking.Blazor.Components.Common;
 using Microsoft.AspNetCore.Components;
 using Jalrera.Booking.Blazor.Components.Common.Models;
 using System.Linq.Expressions;
+using Constants = Jalrera.Booking.Blazor.Components.Common.Constants;
 
 namespace Jalrera.Booking.Blazor.Components.Atoms;
 

@@ -59,4 +59,19 @@ public partial class MidetorRadioGroup<T> : ValnovexComponentBase
 
         builder.CloseElement();
     }
+
+    private void RenderOptions(RenderTreeBuilder builder)
+    {
+        foreach (var option in Options)
+        {
+            builder.OpenElement(13, "label");
+            builder.AddAttribute(14, "class", "inline-flex items-center gap-2");
+            builder.OpenComponent<InputRadio<T>>(15);
+            builder.AddComponentParameter(16, "Value", option.Key);
+            builder.AddComponentParameter(17, "disabled", Disabled);
+            builder.CloseComponent();
+            builder.AddContent(18, option.Value);
+            builder.CloseElement();
+        }
+    }
 }

@@ -6,5 +6,6 @@ namespace JalreRa.Booking.Blazor.Components.Common.Enums;
 public enum AvatarVariant
 {
     Primary,
-    Secondary
+    Secondary,
+    None
 }

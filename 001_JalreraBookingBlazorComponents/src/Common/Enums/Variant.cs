@@ -8,5 +8,6 @@ public enum Variant
     Primary,
     Secondary,
     Tertiary,
-    Default
+    Default,
+    Icon
 }
