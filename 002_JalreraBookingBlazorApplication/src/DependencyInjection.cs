@@ -14,7 +14,9 @@ using Jalrera.Booking.Blazor.Application.Locations;
 using Jalrera.Booking.Blazor.Application.Locations.Services;
 using Jalrera.Booking.Blazor.Application.Localization.Services;
 using Jalrera.Booking.Blazor.Application.Orders;
+using Jalrera.Booking.Blazor.Application.Orders.Models;
 using Jalrera.Booking.Blazor.Application.Orders.Services;
+using Jalrera.Booking.Blazor.Application.Orders.Validators;
 using StrawberryShake;
 
 namespace Jalrera.Booking.Blazor.Application;
@@ -58,6 +60,7 @@ public static class DependencyInjection
     services.AddScoped<CurrentAppState>();
     services.AddScoped<RacesService>();
     services.AddScoped<ExceptionMessageHandler>();
+    services.AddScoped<IValidator<PaymentForm>, PaymentFormValidator>();
     // The client reads from its store before going to the network, so repeated queries may return
     // data already held instead of fresh data.
     services.AddWebApiClient(ExecutionStrategy.CacheFirst);

@@ -110,7 +110,7 @@ public class TaggingService
 
     public async Task BeginCheckout()
     {
-        IOrderFields currentOrder = await _orderService.GetCurrentOrder(loadCompleteOrder: true);
+        IOrderFields currentOrder = await _orderService.GetCurrentOrder(forceReload: true);
         if (currentOrder?.Location == null || currentOrder.Tickets == null || currentOrder.OrderProducts == null)
             return;
 

@@ -112,6 +112,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL
             => CreateRequest();
     }
 }
+#if false // doubled copy of IAbortOrderMutation; the one deriving from IOperationRequestFactory is built
 namespace Jalrera.Booking.Blazor.Application.GraphQL
 {
     /// <summary>
@@ -125,3 +126,4 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL
         global::System.IObservable<global::StrawberryShake.IOperationResult<global::Jalrera.Booking.Blazor.Application.GraphQL.IAbortOrderResult>> Watch(global::StrawberryShake.ExecutionStrategy? strategy = default);
     }
 }
+#endif

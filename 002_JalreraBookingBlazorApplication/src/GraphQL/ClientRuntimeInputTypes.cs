@@ -77,7 +77,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL
             }
 
             // The required members are compared by calling Equals on this instance's value, so
-            // comparing while OrderItem, Identifier or EventId is still unset throws
+            // comparing while Identifier or EventId is still unset throws
             // NullReferenceException. Voucher is optional and is null-checked on both sides.
             return OrderItem.Equals(other.OrderItem)
                    && Identifier.Equals(other.Identifier)
@@ -116,12 +116,11 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL
         }
         
         /// <summary>
-        /// The getter suppresses the nullable warning only; before the setter runs it returns null
-        /// despite the non-nullable type.
+        /// Before the setter runs the getter returns the default member, Product.
         /// </summary>
         public global::Jalrera.Booking.Blazor.Application.GraphQL.OrderItem OrderItem
         {
-            get => _value_orderItem!;
+            get => _value_orderItem.GetValueOrDefault();
             // Setting a value, even null, marks it as set, and nothing here resets the flag, so a
             // field cannot be made unsent again once assigned.
             set

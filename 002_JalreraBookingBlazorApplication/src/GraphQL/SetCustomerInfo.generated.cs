@@ -93,6 +93,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL
             => CreateRequest(variables);
     }
 }
+#if false // doubled copy of ISetCustomerInfoMutation; the one deriving from IOperationRequestFactory is built
 namespace Jalrera.Booking.Blazor.Application.GraphQL
 {
     public interface ISetCustomerInfoMutation
@@ -102,3 +103,4 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL
         global::System.IObservable<global::StrawberryShake.IOperationResult<global::Jalrera.Booking.Blazor.Application.GraphQL.ISetCustomerInfoResult>> Watch(global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfoInput input, global::StrawberryShake.ExecutionStrategy? strategy = default);
     }
 }
+#endif

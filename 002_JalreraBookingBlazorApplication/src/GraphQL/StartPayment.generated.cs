@@ -150,6 +150,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL
             => CreateRequest(variables);
     }
 }
+#if false // doubled copy of IStartPaymentMutation; the one deriving from IOperationRequestFactory is built
 namespace Jalrera.Booking.Blazor.Application.GraphQL
 {
     public interface IStartPaymentMutation
@@ -159,3 +160,4 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL
         global::System.IObservable<global::StrawberryShake.IOperationResult<global::Jalrera.Booking.Blazor.Application.GraphQL.IStartPaymentResult>> Watch(global::Jalrera.Booking.Blazor.Application.GraphQL.StartPaymentInput input, global::StrawberryShake.ExecutionStrategy? strategy = default);
     }
 }
+#endif

@@ -151,6 +151,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL
             => CreateRequest(variables);
     }
 }
+#if false // doubled copy of IValidateVoucherMutation; the one deriving from IOperationRequestFactory is built
 namespace Jalrera.Booking.Blazor.Application.GraphQL
 {
     public interface IValidateVoucherMutation
@@ -160,3 +161,4 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL
         global::System.IObservable<global::StrawberryShake.IOperationResult<global::Jalrera.Booking.Blazor.Application.GraphQL.IValidateVoucherResult>> Watch(global::Jalrera.Booking.Blazor.Application.GraphQL.ValidateVoucherInput input, global::StrawberryShake.ExecutionStrategy? strategy = default);
     }
 }
+#endif

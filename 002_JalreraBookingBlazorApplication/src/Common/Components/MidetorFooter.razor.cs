@@ -21,7 +21,7 @@ public class MidetorFooter : Abstract.LocalizedComponent
         builder.AddAttribute(3, "class", "md:container md:px-32 px-6 mx-auto md:flex-row flex-col gap-8 inline-flex items-center justify-between");
 
         builder.OpenComponent<MidetorText>(4);
-        builder.AddComponentParameter(5, "TextVariant", TextVariant.Caption);
+        builder.AddComponentParameter(5, "TextVariant", TextVariant.BodySmall);
         builder.AddAttribute(6, "ChildContent", (RenderFragment)(content =>
             content.AddContent(7, Localizer["Copyright", DateTime.Now.ToString("yyyy")])));
         builder.CloseComponent();
@@ -78,7 +78,7 @@ public class MidetorFooter : Abstract.LocalizedComponent
         builder.AddAttribute(sequence + 4, "ChildContent", (RenderFragment)(link =>
         {
             link.OpenComponent<MidetorText>(sequence + 5);
-            link.AddComponentParameter(sequence + 6, "TextVariant", TextVariant.Caption);
+            link.AddComponentParameter(sequence + 6, "TextVariant", TextVariant.BodySmall);
             link.AddAttribute(sequence + 7, "ChildContent", (RenderFragment)(text =>
                 text.AddContent(sequence + 8, Localizer[textKey])));
             link.CloseComponent();

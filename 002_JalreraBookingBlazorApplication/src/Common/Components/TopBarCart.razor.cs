@@ -125,13 +125,13 @@ namespace Jalrera.Booking.Blazor.Application.Common.Components
             {
                 badgeBuilder.OpenComponent<MidetorAvatar>(19);
                 badgeBuilder.AddComponentParameter(20, "Class", "bg-white");
-                badgeBuilder.AddComponentParameter(21, "Variant", AvatarVariant.Outlined);
+                badgeBuilder.AddComponentParameter(21, "Variant", AvatarVariant.Secondary);
                 badgeBuilder.AddComponentParameter(22, "Rounded", true);
-                badgeBuilder.AddComponentParameter(23, "Size", Size.Medium);
+                badgeBuilder.AddComponentParameter(23, "Size", Size.Normal);
                 badgeBuilder.AddAttribute(24, "ChildContent", (RenderFragment)(avatarBuilder =>
                 {
                     avatarBuilder.OpenComponent<MidetorIcon>(25);
-                    avatarBuilder.AddComponentParameter(26, "Color", Color.Dark);
+                    avatarBuilder.AddComponentParameter(26, "Color", Color.Black);
                     avatarBuilder.AddComponentParameter(27, "Icon", CartIcon);
                     avatarBuilder.CloseComponent();
                 }));
@@ -162,7 +162,7 @@ namespace Jalrera.Booking.Blazor.Application.Common.Components
             }
             builder.CloseElement();
             builder.OpenComponent<MidetorAvatar>(39);
-            builder.AddComponentParameter(40, "Variant", AvatarVariant.Outlined);
+            builder.AddComponentParameter(40, "Variant", AvatarVariant.Secondary);
             builder.AddComponentParameter(41, "Rounded", true);
             builder.AddAttribute(42, "ChildContent", (RenderFragment)(avatarBuilder =>
             {

@@ -43,7 +43,7 @@ namespace Jalrera.Booking.Blazor.Application.Common.Components
             builder.CloseElement();
             builder.OpenComponent<MidetorText>(11);
             builder.AddComponentParameter(12, "Color", Color.White);
-            builder.AddComponentParameter(13, "TextVariant", TextVariant.Caption);
+            builder.AddComponentParameter(13, "TextVariant", TextVariant.BodySmall);
             builder.AddAttribute(14, "ChildContent", (RenderFragment)(textBuilder =>
             {
                 // Missing value or type falls back to the default of each; this runs only when a

@@ -329,7 +329,7 @@ public class CustomizeExperienceContent : LocalizedComponent
         builder.AddMarkupContent(16, "\n\n\n            ");
 
         builder.OpenComponent<MidetorText>(17);
-        builder.AddComponentParameter(18, "TextVariant", TextVariant.H2);
+        builder.AddComponentParameter(18, "TextVariant", TextVariant.Heading);
         builder.AddComponentParameter(19, "DataTest", this.TestId("experience-name"));
         builder.AddAttribute(20, "ChildContent", (RenderFragment)(content =>
         {
@@ -363,7 +363,7 @@ public class CustomizeExperienceContent : LocalizedComponent
             builder.CloseComponent();
             builder.AddMarkupContent(36, "\n                        ");
             builder.OpenComponent<MidetorText>(37);
-            builder.AddComponentParameter(38, "TextVariant", TextVariant.Label);
+            builder.AddComponentParameter(38, "TextVariant", TextVariant.BodySmallBoldLower);
             builder.AddAttribute(39, "ChildContent", (RenderFragment)(content =>
             {
                 content.AddContent(40, (string)Localizer[durationKey]);
@@ -566,7 +566,7 @@ public class CustomizeExperienceContent : LocalizedComponent
             if (RaceDate.HasValue)
             {
                 builder.OpenComponent<MidetorText>(104);
-                builder.AddComponentParameter(105, "TextVariant", TextVariant.Label);
+                builder.AddComponentParameter(105, "TextVariant", TextVariant.BodySmallBoldLower);
                 builder.AddComponentParameter(106, "Color", Color.Black);
                 builder.AddAttribute(107, "ChildContent", (RenderFragment)(content =>
                 {
@@ -579,7 +579,7 @@ public class CustomizeExperienceContent : LocalizedComponent
             {
                 builder.OpenComponent<MidetorText>(109);
                 builder.AddComponentParameter(110, "Class", "opacity-50");
-                builder.AddComponentParameter(111, "TextVariant", TextVariant.Label);
+                builder.AddComponentParameter(111, "TextVariant", TextVariant.BodySmallBoldLower);
                 builder.AddComponentParameter(112, "Color", Color.Black);
                 builder.AddAttribute(113, "ChildContent", (RenderFragment)(content =>
                 {
@@ -624,7 +624,7 @@ public class CustomizeExperienceContent : LocalizedComponent
             {
                 var race = Race;
                 builder.OpenComponent<MidetorText>(133);
-                builder.AddComponentParameter(134, "TextVariant", TextVariant.Label);
+                builder.AddComponentParameter(134, "TextVariant", TextVariant.BodySmallBoldLower);
                 builder.AddComponentParameter(135, "Color", Color.Black);
                 builder.AddAttribute(136, "ChildContent", (RenderFragment)(content =>
                 {
@@ -640,7 +640,7 @@ public class CustomizeExperienceContent : LocalizedComponent
             {
                 builder.OpenComponent<MidetorText>(142);
                 builder.AddComponentParameter(143, "Class", "opacity-50");
-                builder.AddComponentParameter(144, "TextVariant", TextVariant.Label);
+                builder.AddComponentParameter(144, "TextVariant", TextVariant.BodySmallBoldLower);
                 builder.AddComponentParameter(145, "Color", Color.Black);
                 builder.AddAttribute(146, "ChildContent", (RenderFragment)(content =>
                 {

@@ -26,7 +26,7 @@ public class ExperienceFaqItem : LocalizedComponent
         __builder.OpenElement(5, "div");
         __builder.AddAttribute(6, "class", "self-stretch justify-start items-center gap-6 inline-flex");
         __builder.OpenComponent<global::Jalrera.Booking.Blazor.Components.Atoms.MidetorText>(7);
-        __builder.AddComponentParameter(8, "TextVariant", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::JalreRa.Booking.Blazor.Components.Common.Enums.TextVariant>(global::JalreRa.Booking.Blazor.Components.Common.Enums.TextVariant.Body3Bold));
+        __builder.AddComponentParameter(8, "TextVariant", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::JalreRa.Booking.Blazor.Components.Common.Enums.TextVariant>(global::JalreRa.Booking.Blazor.Components.Common.Enums.TextVariant.BodyBold));
         __builder.AddAttribute(9, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
             // Expects a resource named Key followed by "-Title"; for Key "Cancel" that is
             // "Cancel-Title".
@@ -46,8 +46,8 @@ public class ExperienceFaqItem : LocalizedComponent
         // Collapsed text stays in the markup and is only hidden by the class, so toggling never
         // reloads the localized description.
         __builder.AddComponentParameter(17, "Class", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>("whitespace-pre-line " + (this.IsActive ? "" : "hidden")));
-        __builder.AddComponentParameter(18, "TextVariant", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::JalreRa.Booking.Blazor.Components.Common.Enums.TextVariant>(global::JalreRa.Booking.Blazor.Components.Common.Enums.TextVariant.Body3Reg));
-        __builder.AddComponentParameter(19, "Color", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::JalreRa.Booking.Blazor.Components.Common.Enums.Color>(global::JalreRa.Booking.Blazor.Components.Common.Enums.Color.Gray1));
+        __builder.AddComponentParameter(18, "TextVariant", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::JalreRa.Booking.Blazor.Components.Common.Enums.TextVariant>(global::JalreRa.Booking.Blazor.Components.Common.Enums.TextVariant.Body));
+        __builder.AddComponentParameter(19, "Color", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::JalreRa.Booking.Blazor.Components.Common.Enums.Color>(global::JalreRa.Booking.Blazor.Components.Common.Enums.Color.Gray));
         __builder.AddAttribute(20, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
             __builder2.AddContent(21, Localizer[$"{Key}-Description"]);
         }

@@ -17,7 +17,7 @@ public partial class ExperiencePrice : LocalizedComponent
     [Parameter] public decimal? ActualPrice { get; set; }
     [Parameter] public bool ShowPriceText { get; set; }
     [Parameter] public bool ShowEuroSign { get; set; }
-    [Parameter] public TextVariant TextVariant { get; set; } = TextVariant.PriceRegular;
+    [Parameter] public TextVariant TextVariant { get; set; } = TextVariant.BodyBold;
     [Parameter] public Color Color { get; set; }
 
     [Inject] private VoucherService VoucherService { get; set; } = null!;

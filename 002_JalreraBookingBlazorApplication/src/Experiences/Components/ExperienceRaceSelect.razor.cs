@@ -213,8 +213,8 @@ public sealed class ExperienceRaceSelect : LocalizedComponent, IDisposable
                 __builder2.OpenElement(5, "div");
                 __builder2.AddAttribute(6, "class", "flex flex-col gap-1 w-full px-4 py-3 bg-zinc-100");
                 __builder2.OpenComponent<MidetorText>(7);
-                __builder2.AddComponentParameter(8, "TextVariant", TextVariant.Body4Reg);
-                __builder2.AddComponentParameter(9, "Color", Color.Gray2);
+                __builder2.AddComponentParameter(8, "TextVariant", TextVariant.BodySmall);
+                __builder2.AddComponentParameter(9, "Color", Color.Gray);
                 __builder2.AddAttribute(10, "ChildContent", (RenderFragment)(__builder3 =>
                 {
                     __builder3.AddContent(11, Localizer["RaceDifficulty"]);
@@ -279,7 +279,7 @@ public sealed class ExperienceRaceSelect : LocalizedComponent, IDisposable
                     __builder2.OpenElement(40, "div");
                     __builder2.AddAttribute(41, "class", "px-2 py-1.5 bg-orange-500");
                     __builder2.OpenComponent<MidetorText>(42);
-                    __builder2.AddComponentParameter(43, "TextVariant", TextVariant.Label);
+                    __builder2.AddComponentParameter(43, "TextVariant", TextVariant.BodySmallBoldLower);
                     __builder2.AddComponentParameter(44, "Color", Color.White);
                     __builder2.AddAttribute(45, "ChildContent", (RenderFragment)(__builder3 =>
                     {
@@ -290,7 +290,7 @@ public sealed class ExperienceRaceSelect : LocalizedComponent, IDisposable
                     __builder2.CloseElement();
                     __builder2.AddMarkupContent(47, "\n                    ");
                     __builder2.OpenComponent<MidetorText>(48);
-                    __builder2.AddComponentParameter(49, "TextVariant", TextVariant.Label);
+                    __builder2.AddComponentParameter(49, "TextVariant", TextVariant.BodySmallBoldLower);
                     __builder2.AddComponentParameter(50, "Color", Color.Orange);
                     __builder2.AddAttribute(51, "ChildContent", (RenderFragment)(__builder3 =>
                     {

@@ -9,7 +9,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class AbortOrderResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.State.AbortOrderResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.AbortOrderResult>
     {
         private readonly IEntityStore _entityStore;
 
@@ -20,9 +20,9 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType
-            => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAbortOrderResult);
+            => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.IAbortOrderResult);
 
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.AbortOrderResult Create(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.AbortOrderResult Create(
             IOperationResultDataInfo dataInfo,
             IEntityStoreSnapshot? snapshot = null)
         {
@@ -36,18 +36,18 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             // ArgumentException.
             if (dataInfo is AbortOrderResultInfo resultInfo)
             {
-                return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AbortOrderResult(
+                return new global::Jalrera.Booking.Blazor.Application.GraphQL.AbortOrderResult(
                     MapNonNullableIAbortOrder_Orders(resultInfo.Orders, snapshot));
             }
 
             throw new global::System.ArgumentException("AbortOrderResultInfo expected.");
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAbortOrder_Orders MapNonNullableIAbortOrder_Orders(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAbortOrder_Orders MapNonNullableIAbortOrder_Orders(
             OrdersMutationData data,
             StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAbortOrder_Orders model;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAbortOrder_Orders model;
             
             // The typename is compared ordinally, so case must match exactly; any other typename
             // throws NotSupportedException.
@@ -57,7 +57,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 // never reads as "not aborted".
                 bool abortOrder_2 = data.AbortOrder ?? throw new ArgumentNullException();
 
-                model = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AbortOrder_Orders_OrdersMutation(
+                model = new global::Jalrera.Booking.Blazor.Application.GraphQL.AbortOrder_Orders_OrdersMutation(
                     abortOrder: abortOrder_2);
             }
             else

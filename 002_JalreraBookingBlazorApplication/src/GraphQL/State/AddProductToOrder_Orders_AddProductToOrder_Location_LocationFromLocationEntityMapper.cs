@@ -6,7 +6,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 {
     [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class AddProductToOrder_Orders_AddProductToOrder_Location_LocationFromLocationEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Location_Location>
+        : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Location_Location>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -16,7 +16,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             _entityStore = entityStore ?? throw new System.ArgumentNullException(nameof(entityStore));
         }
 
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Location_Location Map(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Location_Location Map(
             global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity entity,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = default)
         {
@@ -25,7 +25,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 snapshot = _entityStore.CurrentSnapshot;
             }
 
-            return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Location_Location(
+            return new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Location_Location(
                 entity.Id,
                 entity.Name,
                 entity.ExternalBookingUrl,

@@ -13,28 +13,28 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.9.11.0")]
     public class AddProductToOrder_Orders_AddProductToOrder_OrderFromOrderEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Order>
+        : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Order>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicket> _addProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicketFromRaceTicketEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct> _addProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProductFromOrderProductEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> _addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Location_Location> _addProductToOrder_Orders_AddProductToOrder_Location_LocationFromLocationEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicket> _addProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicketFromRaceTicketEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct> _addProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProductFromOrderProductEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> _addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Location_Location> _addProductToOrder_Orders_AddProductToOrder_Location_LocationFromLocationEntityMapper;
 
         public AddProductToOrder_Orders_AddProductToOrder_OrderFromOrderEntityMapper(
             global::StrawberryShake.IEntityStore entityStore,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicket> addProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicketFromRaceTicketEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct> addProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProductFromOrderProductEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Location_Location> addProductToOrder_Orders_AddProductToOrder_Location_LocationFromLocationEntityMapper)
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicket> addProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicketFromRaceTicketEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct> addProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProductFromOrderProductEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Location_Location> addProductToOrder_Orders_AddProductToOrder_Location_LocationFromLocationEntityMapper)
         {
             // Every dependency is required. A null argument throws at construction rather than at
             // the first Map call.
@@ -53,7 +53,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// Builds the result object from one order entity. entity must not be null, because it is
         /// dereferenced with no check.
         /// </summary>
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Order Map(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Order Map(
             global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity entity,
             global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
@@ -69,7 +69,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             // The argument order must match the result type's constructor parameters exactly.
             // Several neighbours share a type (strings, booleans), so swapping two of them would
             // still compile but assign the wrong fields.
-            return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Order(
+            return new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Order(
                 entity.Status,
                 entity.FirstName,
                 entity.LastName,
@@ -99,7 +99,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// <summary>
         /// Converts nullable ticket ids into mapped ticket objects, one for one.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets> MapIAddProductToOrder_Orders_AddProductToOrder_TicketsArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets> MapIAddProductToOrder_Orders_AddProductToOrder_TicketsArray(
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId?> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -110,7 +110,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 return null;
             }
 
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets> mappedList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets>();
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets> mappedList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets>();
 
             // Each element is mapped in input order, with no de-duplication. A null id yields a
             // null element, so the result has the same length and positions as the stored list.
@@ -125,7 +125,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// <summary>
         /// Resolves one ticket id by its type name. A null id gives null.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets MapIAddProductToOrder_Orders_AddProductToOrder_Tickets(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets MapIAddProductToOrder_Orders_AddProductToOrder_Tickets(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -159,7 +159,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// Resolves a race id. A null id gives null, a name other than "Race" throws, and a missing
         /// entity throws.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -185,7 +185,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// Resolves a circuit id under the same null, type-name and missing-entity rules as the
         /// race lookup.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -211,7 +211,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// Maps inline race experience data, not entity ids, so no snapshot lookup happens for
         /// these elements.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences> MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiencesArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences> MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiencesArray(
             global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -220,7 +220,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 return null;
             }
 
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences> mappedList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences>();
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences> mappedList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences>();
 
             foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData data in list)
             {
@@ -234,7 +234,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// A null element gives null. A non-null element must be a "RaceExperience" with both
         /// fields present.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(
             global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -245,7 +245,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 
             // null! only satisfies definite assignment. Every path either assigns a real object or
             // throws, so a null is never returned from here.
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences mappedData = null!;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences mappedData = null!;
 
             // The null-conditional is redundant after the check above, but the comparison with
             // true also makes a null __typename fall to the NotSupportedException branch. Matching
@@ -270,7 +270,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 
                 // Price is unwrapped with .Value only after the null check above, so it cannot
                 // throw InvalidOperationException here.
-                mappedData = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences_RaceExperience(
+                mappedData = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences_RaceExperience(
                     data.ExperienceId,
                     data.Price.Value);
             }
@@ -285,7 +285,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// <summary>
         /// Resolves an experience id under the same rules as the other nullable entity lookups.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -310,7 +310,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// <summary>
         /// Maps option icons one for one, in order. The list itself must not be null.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIconsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIconsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -321,7 +321,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> mappedList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons>();
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> mappedList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons>();
 
             foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data in list)
             {
@@ -331,11 +331,11 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return mappedList;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(
             global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons mappedData = null!;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons mappedData = null!;
 
             // data is dereferenced without a null check. This non-nullable variant relies on the
             // list holding no null elements, and a null element throws NullReferenceException
@@ -346,7 +346,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             {
                 // Key and Icon are each required. A missing value throws ArgumentNullException at
                 // construction, and the element is not skipped.
-                mappedData = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons_ExperienceIcon(
+                mappedData = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons_ExperienceIcon(
                     data.Key ?? throw new global::System.ArgumentNullException(),
                     data.Icon ?? throw new global::System.ArgumentNullException());
             }
@@ -361,7 +361,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// <summary>
         /// Maps info icons one for one, in order. The list itself must not be null.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIconsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIconsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -370,7 +370,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> mappedList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons>();
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> mappedList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons>();
 
             foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data in list)
             {
@@ -380,11 +380,11 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return mappedList;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(
             global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons mappedData = null!;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons mappedData = null!;
 
             // The same rules as the option icons apply: an ordinal "ExperienceIcon" match is
             // required, and Key and Icon must be present.
@@ -392,7 +392,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 data.__typename.Equals("ExperienceIcon", global::System.StringComparison.Ordinal)
             )
             {
-                mappedData = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons_ExperienceIcon(
+                mappedData = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons_ExperienceIcon(
                     data.Key ?? throw new global::System.ArgumentNullException(),
                     data.Icon ?? throw new global::System.ArgumentNullException());
             }
@@ -407,7 +407,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// <summary>
         /// Maps experience group ids in order. Any failing element aborts the whole list.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_GroupsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_GroupsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -418,7 +418,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> mappedList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups>();
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> mappedList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups>();
 
             foreach (global::StrawberryShake.EntityId entityId in list)
             {
@@ -428,7 +428,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return mappedList;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(
             global::StrawberryShake.EntityId entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -453,7 +453,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// Maps order product ids. A null list returns null, and an empty list returns an empty
         /// list.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts> MapIAddProductToOrder_Orders_AddProductToOrder_OrderProductsArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts> MapIAddProductToOrder_Orders_AddProductToOrder_OrderProductsArray(
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId?> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -462,7 +462,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 return null;
             }
 
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts> mappedList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts>();
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts> mappedList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts>();
 
             // Positions are preserved as in the tickets array. A null id maps to a null product
             // entry and is not dropped.
@@ -477,7 +477,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// <summary>
         /// Resolves one order product. A null id gives null.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -504,7 +504,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// <summary>
         /// Resolves a product id under the usual null, type-name and missing-entity rules.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -531,7 +531,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// <summary>
         /// Resolves the order's location reference.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Location MapIAddProductToOrder_Orders_AddProductToOrder_Location(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Location MapIAddProductToOrder_Orders_AddProductToOrder_Location(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {

@@ -15,7 +15,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// Price and Key.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.9.11.0")]
-    public class AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product>
+    public class AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         
@@ -27,7 +27,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             _entityStore = entityStore ?? throw new System.ArgumentNullException(nameof(entityStore));
         }
         
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             // The snapshot fallback keeps the same Map signature as the other mappers; product
             // fields are read straight from the entity, so the snapshot is not used for them.
@@ -37,7 +37,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             }
             
             // The result is built from three fields; other ProductEntity data is not carried over.
-            return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product(entity.Id, entity.Price, entity.Key);
+            return new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product(entity.Id, entity.Price, entity.Key);
         }
         
         

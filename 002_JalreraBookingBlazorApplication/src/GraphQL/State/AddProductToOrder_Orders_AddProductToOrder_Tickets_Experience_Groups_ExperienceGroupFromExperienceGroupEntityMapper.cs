@@ -15,7 +15,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// mapper calls it for each group id it resolves.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.9.11.0")]
-    public class AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup>
+    public class AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         
@@ -27,7 +27,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             _entityStore = entityStore ?? throw new System.ArgumentNullException(nameof(entityStore));
         }
         
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             // The experience mapper passes null here, so this falls back to the store's current
             // snapshot rather than the caller's.
@@ -38,7 +38,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             
             // Id, SortOrder, Image, Visible and MobileImage are copied as stored; no filtering by
             // Visible or sorting by SortOrder happens here, so callers must do that.
-            return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup(entity.Id, entity.SortOrder, entity.Image, entity.Visible, entity.MobileImage);
+            return new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup(entity.Id, entity.SortOrder, entity.Image, entity.Visible, entity.MobileImage);
         }
         
         

@@ -7,7 +7,7 @@ using Jalrera.Booking.Blazor.Application.GraphQL.State;
 namespace Jalrera.Booking.Blazor.Application.GraphQL.State;
 
 [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
-public class AddTicketsToOrder_Orders_AddTicketsToOrder_Order_Location_LocationFromLocationEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddTicketsToOrder_Orders_AddTicketsToOrder_Order_Location_Location>
+public class AddTicketsToOrder_Orders_AddTicketsToOrder_Order_Location_LocationFromLocationEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddTicketsToOrder_Orders_AddTicketsToOrder_Order_Location_Location>
 {
 
     private readonly global::StrawberryShake.IEntityStore _entityStore;
@@ -18,10 +18,10 @@ public class AddTicketsToOrder_Orders_AddTicketsToOrder_Order_Location_LocationF
         _entityStore = entityStore ?? throw new System.ArgumentNullException(nameof(entityStore));
     }
 
-    public global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddTicketsToOrder_Orders_AddTicketsToOrder_Order_Location_Location Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+    public global::Jalrera.Booking.Blazor.Application.GraphQL.AddTicketsToOrder_Orders_AddTicketsToOrder_Order_Location_Location Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
     {
         snapshot ??= _entityStore.CurrentSnapshot;
-        return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddTicketsToOrder_Orders_AddTicketsToOrder_Order_Location_Location(
+        return new global::Jalrera.Booking.Blazor.Application.GraphQL.AddTicketsToOrder_Orders_AddTicketsToOrder_Order_Location_Location(
             entity.Id,
             entity.Name,
             entity.ExternalBookingUrl,

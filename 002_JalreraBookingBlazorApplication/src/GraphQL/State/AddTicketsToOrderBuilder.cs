@@ -21,7 +21,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         private readonly StrawberryShake.IEntityIdSerializer _idSerializer;
         private readonly StrawberryShake.Serialization.ILeafValueParser<
             System.String,
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.Difficulty> _difficultyParser;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.Difficulty> _difficultyParser;
         private readonly StrawberryShake.Serialization.ILeafValueParser<
             System.Int32,
             System.Int32> _intParser;
@@ -62,7 +62,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             // throws ArgumentException naming that type.
             _difficultyParser = serializerResolver.GetLeafValueParser<
                     System.String,
-                    global::Jalrera.Booking.Blazor.Application.GraphQL.State.Difficulty>(
+                    global::Jalrera.Booking.Blazor.Application.GraphQL.Difficulty>(
                         "Difficulty")
                         ?? throw new System.ArgumentException(
                             "No serializer for type `Difficulty` found.");
@@ -613,7 +613,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return _dateTimeParser.Parse(obj.Value.GetString())!;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.Difficulty Deserialize_NonNullableDifficulty(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.Difficulty Deserialize_NonNullableDifficulty(
             System.Text.Json.JsonElement? obj)
         {
             if (obj == null) { throw new global::System.ArgumentNullException(); }

@@ -9,15 +9,15 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class GetCurrentOrderResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetCurrentOrderResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.GetCurrentOrderResult>
     {
         private readonly IEntityStore _entityStore;
-        private readonly IEntityMapper<OrderEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetCurrentOrder_CurrentOrder_Order> _getCurrentOrder_CurrentOrder_OrderFromOrderEntityMapper
+        private readonly IEntityMapper<OrderEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.GetCurrentOrder_CurrentOrder_Order> _getCurrentOrder_CurrentOrder_OrderFromOrderEntityMapper
             ;
 
         public GetCurrentOrderResultFactory(
             IEntityStore entityStore,
-            IEntityMapper<OrderEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetCurrentOrder_CurrentOrder_Order> getCurrentOrder_CurrentOrder_OrderFromOrderEntityMapper
+            IEntityMapper<OrderEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.GetCurrentOrder_CurrentOrder_Order> getCurrentOrder_CurrentOrder_OrderFromOrderEntityMapper
             )
         {
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
@@ -25,9 +25,9 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType
-            => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetCurrentOrderResult);
+            => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.IGetCurrentOrderResult);
 
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetCurrentOrderResult Create(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.GetCurrentOrderResult Create(
             IOperationResultDataInfo dataInfo,
             IEntityStoreSnapshot? snapshot = null)
         {
@@ -41,14 +41,14 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             // Only GetCurrentOrderResultInfo is accepted; any other type throws ArgumentException.
             if (dataInfo is GetCurrentOrderResultInfo resultInfo)
             {
-                return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetCurrentOrderResult(
+                return new global::Jalrera.Booking.Blazor.Application.GraphQL.GetCurrentOrderResult(
                     MapNonNullableIGetCurrentOrder_CurrentOrder(resultInfo.CurrentOrder, snapshot));
             }
 
             throw new global::System.ArgumentException("GetCurrentOrderResultInfo expected.");
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetCurrentOrder_CurrentOrder MapNonNullableIGetCurrentOrder_CurrentOrder(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IGetCurrentOrder_CurrentOrder MapNonNullableIGetCurrentOrder_CurrentOrder(
             StrawberryShake.EntityId entityId,
             StrawberryShake.IEntityStoreSnapshot snapshot)
         {

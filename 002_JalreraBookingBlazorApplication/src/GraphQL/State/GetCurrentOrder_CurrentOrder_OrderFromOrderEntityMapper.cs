@@ -199,7 +199,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences>? MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiencesArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.RaceExperienceData>? list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData>? list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list == null)
             {
@@ -207,7 +207,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             }
 
             var List = new global::System.Collections.Generic.List< global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences>();
-            foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.RaceExperienceData? Item in list)
+            foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData? Item in list)
             {
                 List.Add(MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(Item, snapshot));
             }
@@ -215,7 +215,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return List;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences? MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(global::Jalrera.Booking.Blazor.Application.GraphQL.RaceExperienceData? data,
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences? MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData? data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data == null)
@@ -285,7 +285,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// schema marks these icon lists as non-null.
         /// </summary>
         private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIconsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceIconData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
@@ -293,7 +293,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             }
 
             var List = new global::System.Collections.Generic.List< global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons>();
-            foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceIconData Item in list)
+            foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData Item in list)
             {
                 List.Add(MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(Item, snapshot));
             }
@@ -302,7 +302,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(
-            global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceIconData data,
+            global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             // The null-forgiving start value is always replaced or the method throws, so a null
@@ -339,7 +339,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIconsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceIconData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
@@ -347,7 +347,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             }
 
             var List = new global::System.Collections.Generic.List< global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons>();
-            foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceIconData Item in list)
+            foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData Item in list)
             {
                 List.Add(MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(Item, snapshot));
             }
@@ -356,7 +356,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(
-            global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceIconData data,
+            global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons returnValue = null!;

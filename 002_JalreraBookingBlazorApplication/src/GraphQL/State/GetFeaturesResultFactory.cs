@@ -8,7 +8,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 {
     [GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class GetFeaturesResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetFeaturesResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.GetFeaturesResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
@@ -20,7 +20,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
     
         Type global::StrawberryShake.IOperationResultDataFactory.ResultType =>
-            typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetFeaturesResult);
+            typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.IGetFeaturesResult);
 
         public GetFeaturesResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
@@ -37,7 +37,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.ArgumentException("GetFeaturesResultInfo expected.");
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetFeatures_Features?>? MapIGetFeatures_FeaturesArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetFeatures_Features?>? MapIGetFeatures_FeaturesArray(
             global::System.Collections.Generic.IReadOnlyList<FeatureFlagData?>? list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -46,7 +46,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 return null;
             }
 
-            var retVal0 = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetFeatures_Features?>();
+            var retVal0 = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetFeatures_Features?>();
             foreach (var item in list)
             {
                 retVal0.Add(MapIGetFeatures_Features(item, snapshot));
@@ -55,7 +55,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return retVal0;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetFeatures_Features? MapIGetFeatures_Features(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IGetFeatures_Features? MapIGetFeatures_Features(
             global::Jalrera.Booking.Blazor.Application.GraphQL.State.FeatureFlagData? data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -64,13 +64,13 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 return null;
             }
 
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetFeatures_Features? retVal0 = null;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IGetFeatures_Features? retVal0 = null;
             if (data?.__typename.Equals("FeatureFlag", global::System.StringComparison.Ordinal) == true)
             {
                 global::System.String Name0 = data.Name ?? throw new global::System.ArgumentNullException();
                 global::System.Boolean Enabled0 = data.Enabled ?? throw new global::System.ArgumentNullException();;
 
-                retVal0 = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetFeatures_Features_FeatureFlag(
+                retVal0 = new global::Jalrera.Booking.Blazor.Application.GraphQL.GetFeatures_Features_FeatureFlag(
                     Name0,
                     Enabled0);
             }

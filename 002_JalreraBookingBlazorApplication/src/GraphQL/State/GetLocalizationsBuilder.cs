@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using StrawberryShake;
 using StrawberryShake.Serialization;
 using StrawberryShake.Json;
-using StrawberryShake.Json.Serialization;
 using Jalrera.Booking.Blazor.Application.GraphQL.State;
 
 namespace Jalrera.Booking.Blazor.Application.GraphQL.State
@@ -17,7 +16,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.9.11.0")]
     public class GetLocalizationsBuilder
-        : global::StrawberryShake.OperationResultBuilder<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetLocalizationsResult>
+        : global::StrawberryShake.OperationResultBuilder<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLocalizationsResult>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         private readonly global::StrawberryShake.IEntityIdSerializer _idSerializer;
@@ -26,7 +25,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         public GetLocalizationsBuilder(
             global::StrawberryShake.IEntityStore entityStore,
             global::StrawberryShake.IEntityIdSerializer idSerializer,
-            global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetLocalizationsResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLocalizationsResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
@@ -37,7 +36,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             _StringParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.String>("String") ?? throw new global::System.ArgumentException("No serializer for type `String` found.");
         }
     
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetLocalizationsResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLocalizationsResult> ResultDataFactory { get; }
     
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(
             global::System.Text.Json.JsonElement obj)

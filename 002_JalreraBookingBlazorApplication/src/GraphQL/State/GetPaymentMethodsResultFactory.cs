@@ -10,15 +10,15 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class GetPaymentMethodsResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetPaymentMethodsResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.GetPaymentMethodsResult>
     {
         private readonly IEntityStore _entityStore;
-        private readonly IEntityMapper<PaymentMethodEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetPaymentMethods_PaymentMethods_PaymentMethod> _getPaymentMethods_PaymentMethods_PaymentMethodFromPaymentMethodEntityMapper
+        private readonly IEntityMapper<PaymentMethodEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.GetPaymentMethods_PaymentMethods_PaymentMethod> _getPaymentMethods_PaymentMethods_PaymentMethodFromPaymentMethodEntityMapper
             ;
 
         public GetPaymentMethodsResultFactory(
             IEntityStore entityStore,
-            IEntityMapper<PaymentMethodEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetPaymentMethods_PaymentMethods_PaymentMethod> getPaymentMethods_PaymentMethods_PaymentMethodFromPaymentMethodEntityMapper
+            IEntityMapper<PaymentMethodEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.GetPaymentMethods_PaymentMethods_PaymentMethod> getPaymentMethods_PaymentMethods_PaymentMethodFromPaymentMethodEntityMapper
             )
         {
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
@@ -26,9 +26,9 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType
-            => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetPaymentMethodsResult);
+            => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.IGetPaymentMethodsResult);
 
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetPaymentMethodsResult Create(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.GetPaymentMethodsResult Create(
             IOperationResultDataInfo dataInfo,
             IEntityStoreSnapshot? snapshot = null)
         {
@@ -41,7 +41,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             // Any other info type throws ArgumentException.
             if (dataInfo is GetPaymentMethodsResultInfo resultInfo)
             {
-                return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetPaymentMethodsResult(
+                return new global::Jalrera.Booking.Blazor.Application.GraphQL.GetPaymentMethodsResult(
                     MapNonNullableIGetPaymentMethods_PaymentMethodsNonNullableArray(resultInfo.PaymentMethods, snapshot));
             }
 
@@ -51,7 +51,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// <summary>
         /// A null list throws; an empty list yields an empty result, with order kept.
         /// </summary>
-        private IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetPaymentMethods_PaymentMethods> MapNonNullableIGetPaymentMethods_PaymentMethodsNonNullableArray(
+        private IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetPaymentMethods_PaymentMethods> MapNonNullableIGetPaymentMethods_PaymentMethodsNonNullableArray(
             IReadOnlyList<EntityId> list,
             IEntityStoreSnapshot snapshot)
         {
@@ -60,7 +60,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new ArgumentNullException();
             }
 
-            var items = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetPaymentMethods_PaymentMethods>();
+            var items = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetPaymentMethods_PaymentMethods>();
             // A single unresolvable payment method aborts the whole mapping with an exception.
             foreach (EntityId t in list)
             {
@@ -70,7 +70,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return items;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetPaymentMethods_PaymentMethods MapNonNullableIGetPaymentMethods_PaymentMethods(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IGetPaymentMethods_PaymentMethods MapNonNullableIGetPaymentMethods_PaymentMethods(
             StrawberryShake.EntityId entityId,
             StrawberryShake.IEntityStoreSnapshot snapshot)
         {

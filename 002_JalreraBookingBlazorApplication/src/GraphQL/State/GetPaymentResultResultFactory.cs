@@ -9,7 +9,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class GetPaymentResultResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetPaymentResultResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.GetPaymentResultResult>
     {
         private readonly IEntityStore _entityStore;
 
@@ -20,9 +20,9 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType
-            => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetPaymentResultResult);
+            => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.IGetPaymentResultResult);
 
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetPaymentResultResult Create(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.GetPaymentResultResult Create(
             IOperationResultDataInfo dataInfo,
             IEntityStoreSnapshot? snapshot = null)
         {
@@ -35,7 +35,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             // The payment result is passed through as is, with no typename check or mapping.
             if (dataInfo is GetPaymentResultResultInfo resultInfo)
             {
-                return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetPaymentResultResult(
+                return new global::Jalrera.Booking.Blazor.Application.GraphQL.GetPaymentResultResult(
                     resultInfo.PaymentResult);
             }
 

@@ -9,7 +9,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class GetPersonalizationTokenResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetPersonalizationTokenResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.GetPersonalizationTokenResult>
     {
         private readonly IEntityStore _entityStore;
 
@@ -20,9 +20,9 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType
-            => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetPersonalizationTokenResult);
+            => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.IGetPersonalizationTokenResult);
 
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetPersonalizationTokenResult Create(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.GetPersonalizationTokenResult Create(
             IOperationResultDataInfo dataInfo,
             IEntityStoreSnapshot? snapshot = null)
         {
@@ -35,7 +35,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             if (dataInfo is GetPersonalizationTokenResultInfo resultInfo)
             {
                 // The token string goes straight into the result, unvalidated.
-                return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetPersonalizationTokenResult(
+                return new global::Jalrera.Booking.Blazor.Application.GraphQL.GetPersonalizationTokenResult(
                     resultInfo.OrderPersonalizationToken);
             }
 

@@ -10,15 +10,15 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class GetProductsResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetProductsResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.GetProductsResult>
     {
         private readonly IEntityStore _entityStore;
-        private readonly IEntityMapper<ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetProducts_Products_Product> _getProducts_Products_ProductFromProductEntityMapper
+        private readonly IEntityMapper<ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.GetProducts_Products_Product> _getProducts_Products_ProductFromProductEntityMapper
             ;
 
         public GetProductsResultFactory(
             IEntityStore entityStore,
-            IEntityMapper<ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetProducts_Products_Product> getProducts_Products_ProductFromProductEntityMapper
+            IEntityMapper<ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.GetProducts_Products_Product> getProducts_Products_ProductFromProductEntityMapper
             )
         {
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
@@ -26,9 +26,9 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType
-            => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetProductsResult);
+            => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.IGetProductsResult);
 
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetProductsResult Create(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.GetProductsResult Create(
             IOperationResultDataInfo dataInfo,
             IEntityStoreSnapshot? snapshot = null)
         {
@@ -42,7 +42,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             // An info of another type throws ArgumentException.
             if (dataInfo is GetProductsResultInfo resultInfo)
             {
-                return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.GetProductsResult(
+                return new global::Jalrera.Booking.Blazor.Application.GraphQL.GetProductsResult(
                     MapNonNullableIGetProducts_ProductsNonNullableArray(resultInfo.Products, snapshot));
             }
 
@@ -52,7 +52,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// <summary>
         /// A null list throws, but an empty list gives an empty result; order is kept one to one.
         /// </summary>
-        private IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetProducts_Products> MapNonNullableIGetProducts_ProductsNonNullableArray(
+        private IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetProducts_Products> MapNonNullableIGetProducts_ProductsNonNullableArray(
             IReadOnlyList<EntityId> list,
             IEntityStoreSnapshot snapshot)
         {
@@ -61,7 +61,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new ArgumentNullException();
             }
 
-            var items = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetProducts_Products>();
+            var items = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetProducts_Products>();
             // Each id is resolved on its own; one missing or mis-typed product fails the whole
             // list.
             foreach (EntityId t in list)
@@ -72,7 +72,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return items;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetProducts_Products MapNonNullableIGetProducts_Products(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IGetProducts_Products MapNonNullableIGetProducts_Products(
             StrawberryShake.EntityId entityId,
             StrawberryShake.IEntityStoreSnapshot snapshot)
         {

@@ -13,7 +13,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.9.11.0")]
     public class AddProductToOrderBuilder
         : global::StrawberryShake.OperationResultBuilder<
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrderResult>
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrderResult>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         private readonly global::StrawberryShake.IEntityIdSerializer _idSerializer;
@@ -47,7 +47,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             global::StrawberryShake.IEntityStore entityStore,
             global::StrawberryShake.IEntityIdSerializer idSerializer,
             global::StrawberryShake.IOperationResultDataFactory<
-                global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrderResult> resultDataFactory,
+                global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrderResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             // Null store, id serializer or result factory is rejected at construction so no later
@@ -93,7 +93,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         protected override global::StrawberryShake.IOperationResultDataFactory<
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrderResult>
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrderResult>
                 ResultDataFactory { get; }
 
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(

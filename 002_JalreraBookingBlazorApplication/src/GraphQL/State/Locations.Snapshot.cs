@@ -12,7 +12,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// </summary>
     [GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class GetLocationsBuilder
-        : global::StrawberryShake.OperationResultBuilder<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetLocationsResult>
+        : global::StrawberryShake.OperationResultBuilder<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLocationsResult>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         private readonly global::StrawberryShake.IEntityIdSerializer _idSerializer;
@@ -25,7 +25,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         public GetLocationsBuilder(
             global::StrawberryShake.IEntityStore entityStore,
             global::StrawberryShake.IEntityIdSerializer idSerializer,
-            global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetLocationsResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLocationsResult> resultDataFactory,
             ISerializerResolver serializerResolver)
         {
             _entityStore = entityStore ??
@@ -42,7 +42,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new global::System.ArgumentException("No serializer for type `ID` found.");
         }
 
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IGetLocationsResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLocationsResult> ResultDataFactory { get; }
 
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj)
         {

@@ -242,7 +242,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             bool? isValid = default,
             string? errorMessage = null,
             int? maxTicketAmount = default,
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.DiscountType? discountType = default,
+            global::Jalrera.Booking.Blazor.Application.GraphQL.DiscountType? discountType = default,
             decimal? discountValue = default,
             string? issuer = null,
             string? issuerIcon = null)
@@ -269,7 +269,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 
         public int? MaxTicketAmount { get; }
 
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.DiscountType? DiscountType { get; }
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.DiscountType? DiscountType { get; }
 
         public decimal? DiscountValue { get; }
 

@@ -268,7 +268,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         private readonly global::StrawberryShake.IEntityIdSerializer _idSerializer;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Jalrera.Booking.Blazor.Application.GraphQL.State.DiscountType> _discountTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Jalrera.Booking.Blazor.Application.GraphQL.DiscountType> _discountTypeParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<bool, bool> _booleanParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<int, int> _intParser;
@@ -288,7 +288,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new global::System.ArgumentNullException(nameof(resultDataFactory));
             // All five parsers are resolved eagerly, so a client whose serializer set lacks any of
             // these scalars fails at construction, before any request is sent.
-            _discountTypeParser = serializerResolver.GetLeafValueParser<string, global::Jalrera.Booking.Blazor.Application.GraphQL.State.DiscountType>("DiscountType") ??
+            _discountTypeParser = serializerResolver.GetLeafValueParser<string, global::Jalrera.Booking.Blazor.Application.GraphQL.DiscountType>("DiscountType") ??
                 throw new global::System.ArgumentException(
                     "No serializer for type `DiscountType` found.");
             _stringParser = serializerResolver.GetLeafValueParser<string, string>("String") ??
@@ -442,7 +442,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return _intParser.Parse(obj.Value.GetInt32());
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.DiscountType? Deserialize_DiscountType(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.DiscountType? Deserialize_DiscountType(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj.HasValue is false)

@@ -208,14 +208,14 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             {
                 // The lookup only decides which branch runs. Both branches build the OrderEntity
                 // entirely from the reply.
-                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.OrderEntity>(entityId, out var entity_Order))
+                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity>(entityId, out var entity_Order))
                 {
                     // Both branches write an OrderEntity built only from this reply. Every field
                     // of the Order is in the reply, so nothing from the cached copy is carried
                     // over. If a field is added to OrderEntity but not to this selection, this
                     // branch must copy it from entity_Order, as the Product update does.
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.OrderEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.OrderEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity(
                             @status:
                                 Deserialize_String(
                                     obj.GetPropertyOrNull("status")),
@@ -287,8 +287,8 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 }
                 else
                 {
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.OrderEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.OrderEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity(
                             @status:
                                 Deserialize_String(
                                     obj.GetPropertyOrNull("status")),
@@ -504,13 +504,13 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             {
                 // Both branches build the ticket solely from the reply. The cached ticket is not
                 // consulted for any field.
-                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.RaceTicketEntity>(entityId, out var entity_RaceTicket))
+                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity>(entityId, out var entity_RaceTicket))
                 {
                     // The nested race and experience are written to the store before this ticket
                     // is set, because arguments are evaluated first. The ticket then refers to
                     // them by id.
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.RaceTicketEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.RaceTicketEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity(
                             @firstName:
                                 Deserialize_NonNullableString(
                                     obj.GetPropertyOrNull("firstName")),
@@ -545,8 +545,8 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 }
                 else
                 {
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.RaceTicketEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.RaceTicketEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity(
                             @firstName:
                                 Deserialize_NonNullableString(
                                     obj.GetPropertyOrNull("firstName")),
@@ -624,10 +624,10 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             {
                 // Capacity fields are replaced with the values in this reply each time the race
                 // appears in a reply.
-                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.RaceEntity>(entityId, out var entity_Race))
+                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity>(entityId, out var entity_Race))
                 {
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.RaceEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.RaceEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity(
                             @id:
                                 Deserialize_NonNullableString(
                                     obj.GetPropertyOrNull("id")),
@@ -660,8 +660,8 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 }
                 else
                 {
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.RaceEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.RaceEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity(
                             @id:
                                 Deserialize_NonNullableString(
                                     obj.GetPropertyOrNull("id")),
@@ -780,18 +780,18 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             // stored Circuit.
             if (entityId.Name.Equals("Circuit", global::System.StringComparison.Ordinal))
             {
-                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.CircuitEntity>(entityId, out var entity_Circuit))
+                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity>(entityId, out var entity_Circuit))
                 {
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.CircuitEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.CircuitEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity(
                             @name:
                                 Deserialize_NonNullableString(
                                     obj.GetPropertyOrNull("name"))));
                 }
                 else
                 {
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.CircuitEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.CircuitEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity(
                             @name:
                                 Deserialize_NonNullableString(
                                     obj.GetPropertyOrNull("name"))));
@@ -895,13 +895,13 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             // Only Experience is accepted. Another name throws.
             if (entityId.Name.Equals("Experience", global::System.StringComparison.Ordinal))
             {
-                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceEntity>(entityId, out var entity_Experience))
+                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity>(entityId, out var entity_Experience))
                 {
                     // The icon and string lists inside an experience are required. A null one
                     // throws and aborts the whole update, even though the experience itself is
                     // optional.
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity(
                             @id:
                                 Deserialize_NonNullableString(
                                     obj.GetPropertyOrNull("id")),
@@ -946,8 +946,8 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 }
                 else
                 {
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity(
                             @id:
                                 Deserialize_NonNullableString(
                                     obj.GetPropertyOrNull("id")),
@@ -1225,10 +1225,10 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             entityIds.Add(entityId);
             if (entityId.Name.Equals("ExperienceGroup", global::System.StringComparison.Ordinal))
             {
-                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceGroupEntity>(entityId, out var entity_ExperienceGroup))
+                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity>(entityId, out var entity_ExperienceGroup))
                 {
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceGroupEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceGroupEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity(
                             @id: Deserialize_NonNullableString(obj.GetPropertyOrNull("id")),
                             @sortOrder:
                                 Deserialize_NonNullableInt32(
@@ -1243,8 +1243,8 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 }
                 else
                 {
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceGroupEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceGroupEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity(
                             @id: Deserialize_NonNullableString(obj.GetPropertyOrNull("id")),
                             @sortOrder:
                                 Deserialize_NonNullableInt32(
@@ -1325,12 +1325,12 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             // Only OrderProduct is accepted. Another name throws.
             if (entityId.Name.Equals("OrderProduct", global::System.StringComparison.Ordinal))
             {
-                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.OrderProductEntity>(entityId, out var entity_OrderProduct))
+                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity>(entityId, out var entity_OrderProduct))
                 {
                     // The product is written before the order product that refers to it, through
                     // argument evaluation order.
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.OrderProductEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.OrderProductEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity(
                             @id: Deserialize_NonNullableInt32(obj.GetPropertyOrNull("id")),
                             @productId:
                                 Deserialize_NonNullableInt32(
@@ -1355,8 +1355,8 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 }
                 else
                 {
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.OrderProductEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.OrderProductEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity(
                             @id: Deserialize_NonNullableInt32(obj.GetPropertyOrNull("id")),
                             @productId:
                                 Deserialize_NonNullableInt32(
@@ -1412,14 +1412,14 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             entityIds.Add(entityId);
             if (entityId.Name.Equals("Product", global::System.StringComparison.Ordinal))
             {
-                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.ProductEntity>(entityId, out var entity_Product))
+                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity>(entityId, out var entity_Product))
                 {
                     // When a Product is already cached, only id, price and key come from this
                     // reply. ImageUrl, MaxAmount, LocationProducts and ExperienceProducts are
                     // copied from the cached entity because this reply does not carry them, so
                     // data loaded by other queries survives this update.
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.ProductEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.ProductEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity(
                             @id: Deserialize_NonNullableString(obj.GetPropertyOrNull("id")),
                             @price:
                                 Deserialize_NonNullableDecimal(
@@ -1438,8 +1438,8 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                     // this reply does not carry. Readers of ProductEntity must expect those fields
                     // to be unset until another query fills them. The cached branch above shows
                     // which four fields these are.
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.ProductEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.ProductEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity(
                             @id: Deserialize_NonNullableString(obj.GetPropertyOrNull("id")),
                             @price:
                                 Deserialize_NonNullableDecimal(
@@ -1486,10 +1486,10 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             // reply.
             if (entityId.Name.Equals("Location", global::System.StringComparison.Ordinal))
             {
-                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.LocationEntity>(entityId, out var entity_Location))
+                if (session.CurrentSnapshot.TryGetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity>(entityId, out var entity_Location))
                 {
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.LocationEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.LocationEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity(
                             @id: Deserialize_NonNullableString(obj.GetPropertyOrNull("id")),
                             @name:
                                 Deserialize_NonNullableString(
@@ -1515,8 +1515,8 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 }
                 else
                 {
-                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.LocationEntity>(entityId,
-                        new global::Jalrera.Booking.Blazor.Application.GraphQL.LocationEntity(
+                    session.SetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity>(entityId,
+                        new global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity(
                             @id: Deserialize_NonNullableString(obj.GetPropertyOrNull("id")),
                             @name:
                                 Deserialize_NonNullableString(

@@ -1,22 +1,22 @@
 namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.9.11.0")]
-    public class SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_ExperienceFromExperienceEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_Experience>
+    public class SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_ExperienceFromExperienceEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_Experience>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper;
 
         /// <summary>
         /// Both dependencies are required. A null for either fails at construction, not on the
         /// first Map call.
         /// </summary>
-        public SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_ExperienceFromExperienceEntityMapper(global::StrawberryShake.IEntityStore entityStore, global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper)
+        public SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_ExperienceFromExperienceEntityMapper(global::StrawberryShake.IEntityStore entityStore, global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper)
         {
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
             _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper = addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper ?? throw new global::System.ArgumentNullException(nameof(addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper));
         }
 
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_Experience Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_Experience Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             // A single snapshot is resolved once and passed to every nested mapping. This keeps
             // the experience, its icons and its groups all read from the same state of the store,
@@ -30,7 +30,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             // copied from the entity as they are, while the icon and group lists are rebuilt
             // through the helpers below. Any null list or unsupported item aborts the whole
             // experience rather than giving a partial one.
-            return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_Experience(entity.Id, entity.VivenuTicketTypeName, entity.Price, entity.ThumbnailImageUrl, entity.BannerImageUrl, MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIconsNonNullableArray(entity.OptionsIcons, snapshot), MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIconsNonNullableArray(entity.InfoIcons, snapshot), entity.FaqItems, entity.AtmosphereImages, entity.SortOrder, entity.HasDifficulty, MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_GroupsNonNullableArray(entity.Groups, snapshot), entity.AlsoShowExperienceId);
+            return new global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_Experience(entity.Id, entity.VivenuTicketTypeName, entity.Price, entity.ThumbnailImageUrl, entity.BannerImageUrl, MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIconsNonNullableArray(entity.OptionsIcons, snapshot), MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIconsNonNullableArray(entity.InfoIcons, snapshot), entity.FaqItems, entity.AtmosphereImages, entity.SortOrder, entity.HasDifficulty, MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_GroupsNonNullableArray(entity.Groups, snapshot), entity.AlsoShowExperienceId);
         }
 
         /// <summary>
@@ -38,14 +38,14 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// entry. An empty input gives an empty list. A null input throws, because the field is
         /// non-nullable in the result.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIconsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIconsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            var children = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons>();
+            var children = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons>();
             foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData v in list)
             {
                 children.Add(MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(v, snapshot));
@@ -54,9 +54,9 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return children;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons runtimeType = default;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons runtimeType = default;
             // Icons are stored inline as data, not as entities in the store, so their concrete
             // type comes from the cached __typename. The match is ordinal and case-sensitive. Any
             // name other than "ExperienceIcon" throws, so a new icon type from the server needs a
@@ -65,7 +65,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             {
                 // Key and Icon are nullable in the cached data but required in the result type. A
                 // missing value throws here instead of producing an icon with no key or image.
-                runtimeType = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons_ExperienceIcon(data.Key ?? throw new global::System.ArgumentNullException(), data.Icon ?? throw new global::System.ArgumentNullException());
+                runtimeType = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons_ExperienceIcon(data.Key ?? throw new global::System.ArgumentNullException(), data.Icon ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -79,14 +79,14 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// This has the same rules as for option icons: order is kept, empty gives empty and null
         /// throws.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIconsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIconsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            var children = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons>();
+            var children = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons>();
             foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData v in list)
             {
                 children.Add(MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(v, snapshot));
@@ -95,15 +95,15 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return children;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons runtimeType = default;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons runtimeType = default;
             // This is the same type check as for option icons. Info icons and option icons share
             // ExperienceIconData but map to different result interfaces, so the two paths are kept
             // apart even though their bodies match.
             if (data.__typename.Equals("ExperienceIcon", global::System.StringComparison.Ordinal))
             {
-                runtimeType = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons_ExperienceIcon(data.Key ?? throw new global::System.ArgumentNullException(), data.Icon ?? throw new global::System.ArgumentNullException());
+                runtimeType = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons_ExperienceIcon(data.Key ?? throw new global::System.ArgumentNullException(), data.Icon ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -117,14 +117,14 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// This resolves each group id in order. Duplicate ids give duplicate entries, because
         /// nothing is deduplicated. An empty list gives an empty result and a null list throws.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_GroupsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_GroupsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            var children = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups>();
+            var children = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups>();
             foreach (global::StrawberryShake.EntityId v in list)
             {
                 children.Add(MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(v, snapshot));
@@ -133,7 +133,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return children;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(global::StrawberryShake.EntityId entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(global::StrawberryShake.EntityId entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             // The id name is compared ordinally, so "ExperienceGroup" must match exactly,
             // including case. Any other entity kind in the Groups list fails with
@@ -153,7 +153,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.9.11.0")]
-    public class SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_Product_ProductFromProductEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_Product_Product>
+    public class SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_Product_ProductFromProductEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_Product_Product>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -166,19 +166,19 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// The snapshot is resolved for consistency with the other mappers, but a product has no
         /// nested references, so only the entity's own fields are read.
         /// </summary>
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_Product_Product Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_Product_Product Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             if (snapshot is null)
             {
                 snapshot = _entityStore.CurrentSnapshot;
             }
 
-            return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_Product_Product(entity.Id, entity.Price, entity.Key);
+            return new global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_Product_Product(entity.Id, entity.Price, entity.Key);
         }
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.9.11.0")]
-    public class SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Race_Circuit_Circuit>
+    public class SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Race_Circuit_Circuit>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -187,19 +187,19 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
         }
 
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Race_Circuit_Circuit Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Race_Circuit_Circuit Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             if (snapshot is null)
             {
                 snapshot = _entityStore.CurrentSnapshot;
             }
 
-            return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Race_Circuit_Circuit(entity.Name);
+            return new global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Race_Circuit_Circuit(entity.Name);
         }
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.9.11.0")]
-    public class SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_Groups_ExperienceGroup>
+    public class SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_Groups_ExperienceGroup>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -208,7 +208,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
         }
 
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_Groups_ExperienceGroup Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_Groups_ExperienceGroup Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             if (snapshot is null)
             {
@@ -217,7 +217,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 
             // Argument order follows the result type's constructor. Image and MobileImage are
             // passed separately, so each layout keeps its own picture.
-            return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_Groups_ExperienceGroup(entity.Id, entity.SortOrder, entity.Image, entity.Visible, entity.MobileImage);
+            return new global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Tickets_Experience_Groups_ExperienceGroup(entity.Id, entity.SortOrder, entity.Image, entity.Visible, entity.MobileImage);
         }
     }
 }

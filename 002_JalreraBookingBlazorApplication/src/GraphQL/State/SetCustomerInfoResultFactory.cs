@@ -10,31 +10,31 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class SetCustomerInfoResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfoResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfoResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Order> _setCustomerInfo_Orders_SetCustomerInfo_OrderFromOrderEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicket> _addProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicketFromRaceTicketEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct> _addProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProductFromOrderProductEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> _addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Location_Location> _addProductToOrder_Orders_AddProductToOrder_Location_LocationFromLocationEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Order> _setCustomerInfo_Orders_SetCustomerInfo_OrderFromOrderEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicket> _addProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicketFromRaceTicketEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct> _addProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProductFromOrderProductEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> _addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Location_Location> _addProductToOrder_Orders_AddProductToOrder_Location_LocationFromLocationEntityMapper;
 
         public SetCustomerInfoResultFactory(
             global::StrawberryShake.IEntityStore entityStore,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Order> setCustomerInfo_Orders_SetCustomerInfo_OrderFromOrderEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicket> addProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicketFromRaceTicketEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct> addProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProductFromOrderProductEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Location_Location> addProductToOrder_Orders_AddProductToOrder_Location_LocationFromLocationEntityMapper)
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Order> setCustomerInfo_Orders_SetCustomerInfo_OrderFromOrderEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicket> addProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicketFromRaceTicketEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct> addProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProductFromOrderProductEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Location_Location> addProductToOrder_Orders_AddProductToOrder_Location_LocationFromLocationEntityMapper)
         {
             _entityStore = entityStore ??
                 throw new global::System.ArgumentNullException("entityStore");
@@ -59,27 +59,27 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType { get; } =
-            typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ISetCustomerInfoResult);
+            typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.ISetCustomerInfoResult);
 
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfoResult Create(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfoResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;
             if (dataInfo is global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfoResultInfo resultInfo)
             {
-                return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfoResult(
+                return new global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfoResult(
                     MapNonNullableISetCustomerInfo_Orders(resultInfo.Orders, snapshot));
             }
 
             throw new global::System.ArgumentException("SetCustomerInfoResultInfo expected.");
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.ISetCustomerInfo_Orders MapNonNullableISetCustomerInfo_Orders(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.ISetCustomerInfo_Orders MapNonNullableISetCustomerInfo_Orders(
             global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrdersMutationData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.ISetCustomerInfo_Orders retVal = null;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.ISetCustomerInfo_Orders retVal = null;
             if (data.__typename.Equals("OrdersMutation", global::System.StringComparison.Ordinal))
             {
                 global::System.Nullable<global::StrawberryShake.EntityId> setCustomerInfo = data.SetCustomerInfo;
@@ -87,7 +87,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                retVal = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_OrdersMutation(
+                retVal = new global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_OrdersMutation(
                     MapNonNullableISetCustomerInfo_Orders_SetCustomerInfo(setCustomerInfo.GetValueOrDefault(), snapshot));
             }
             else
@@ -97,7 +97,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return retVal;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.ISetCustomerInfo_Orders_SetCustomerInfo MapNonNullableISetCustomerInfo_Orders_SetCustomerInfo(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.ISetCustomerInfo_Orders_SetCustomerInfo MapNonNullableISetCustomerInfo_Orders_SetCustomerInfo(
             global::StrawberryShake.EntityId entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -112,7 +112,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets> MapIAddProductToOrder_Orders_AddProductToOrder_TicketsArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets> MapIAddProductToOrder_Orders_AddProductToOrder_TicketsArray(
             global::System.Collections.Generic.IReadOnlyList<global::System.Nullable<global::StrawberryShake.EntityId>> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -120,7 +120,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             {
                 return null;
             }
-            var retVal0 = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets>();
+            var retVal0 = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets>();
             foreach (global::System.Nullable<global::StrawberryShake.EntityId> item in list)
             {
                 retVal0.Add(MapIAddProductToOrder_Orders_AddProductToOrder_Tickets(item, snapshot));
@@ -128,7 +128,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return retVal0;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets MapIAddProductToOrder_Orders_AddProductToOrder_Tickets(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets MapIAddProductToOrder_Orders_AddProductToOrder_Tickets(
             global::System.Nullable<global::StrawberryShake.EntityId> entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -147,7 +147,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race(
             global::System.Nullable<global::StrawberryShake.EntityId> entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -166,7 +166,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit(
             global::System.Nullable<global::StrawberryShake.EntityId> entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -185,7 +185,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences> MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiencesArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences> MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiencesArray(
             global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -193,7 +193,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             {
                 return null;
             }
-            var retVal0 = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences>();
+            var retVal0 = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences>();
             foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData item in list)
             {
                 retVal0.Add(MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(item, snapshot));
@@ -201,7 +201,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return retVal0;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(
             global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -210,7 +210,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 return null;
             }
 
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences retVal = null;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences retVal = null;
             if (data?.__typename.Equals("RaceExperience", global::System.StringComparison.Ordinal) == true)
             {
                 string experienceId = data.ExperienceId;
@@ -223,7 +223,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                retVal = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences_RaceExperience(
+                retVal = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences_RaceExperience(
                     experienceId,
                     price.GetValueOrDefault());
             }
@@ -234,7 +234,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return retVal;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience(
             global::System.Nullable<global::StrawberryShake.EntityId> entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -253,7 +253,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIconsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIconsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -261,7 +261,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             {
                 throw new global::System.ArgumentNullException();
             }
-            var retVal0 = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons>();
+            var retVal0 = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons>();
             foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData item in list)
             {
                 retVal0.Add(MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(item, snapshot));
@@ -269,14 +269,14 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return retVal0;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(
             global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons retVal = null;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons retVal = null;
             if (data.__typename.Equals("ExperienceIcon", global::System.StringComparison.Ordinal))
             {
-                retVal = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons_ExperienceIcon(
+                retVal = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons_ExperienceIcon(
                     data.Key ?? throw new global::System.ArgumentNullException(),
                     data.Icon ?? throw new global::System.ArgumentNullException());
             }
@@ -287,7 +287,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return retVal;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIconsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIconsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -295,7 +295,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             {
                 throw new global::System.ArgumentNullException();
             }
-            var retVal0 = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons>();
+            var retVal0 = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons>();
             foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData item in list)
             {
                 retVal0.Add(MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(item, snapshot));
@@ -303,14 +303,14 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return retVal0;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(
             global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons retVal = null;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons retVal = null;
             if (data.__typename.Equals("ExperienceIcon", global::System.StringComparison.Ordinal))
             {
-                retVal = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons_ExperienceIcon(
+                retVal = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons_ExperienceIcon(
                     data.Key ?? throw new global::System.ArgumentNullException(),
                     data.Icon ?? throw new global::System.ArgumentNullException());
             }
@@ -321,7 +321,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return retVal;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_GroupsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_GroupsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -329,7 +329,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             {
                 throw new global::System.ArgumentNullException();
             }
-            var retVal0 = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups>();
+            var retVal0 = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups>();
             foreach (global::StrawberryShake.EntityId item in list)
             {
                 retVal0.Add(MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(item, snapshot));
@@ -337,7 +337,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return retVal0;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(
             global::StrawberryShake.EntityId entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -352,7 +352,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts> MapIAddProductToOrder_Orders_AddProductToOrder_OrderProductsArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts> MapIAddProductToOrder_Orders_AddProductToOrder_OrderProductsArray(
             global::System.Collections.Generic.IReadOnlyList<global::System.Nullable<global::StrawberryShake.EntityId>> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -360,7 +360,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             {
                 return null;
             }
-            var retVal0 = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts>();
+            var retVal0 = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts>();
             foreach (global::System.Nullable<global::StrawberryShake.EntityId> item in list)
             {
                 retVal0.Add(MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts(item, snapshot));
@@ -368,7 +368,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return retVal0;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts(
             global::System.Nullable<global::StrawberryShake.EntityId> entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -387,7 +387,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product(
             global::System.Nullable<global::StrawberryShake.EntityId> entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -406,7 +406,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Location MapIAddProductToOrder_Orders_AddProductToOrder_Location(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Location MapIAddProductToOrder_Orders_AddProductToOrder_Location(
             global::System.Nullable<global::StrawberryShake.EntityId> entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {

@@ -8,7 +8,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// references to resolve.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.9.11.0")]
-    public class SetCustomerInfo_Orders_SetCustomerInfo_Location_LocationFromLocationEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Location_Location>
+    public class SetCustomerInfo_Orders_SetCustomerInfo_Location_LocationFromLocationEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Location_Location>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -22,14 +22,14 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// The snapshot is fetched but never used, since every value comes straight from the
         /// entity.
         /// </summary>
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Location_Location Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Location_Location Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (snapshot is null)
             {
                 snapshot = _entityStore.CurrentSnapshot;
             }
 
-            return new Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Location_Location(entity.Id, entity.Name, entity.ExternalBookingUrl, entity.PhoneNumber, entity.Email, entity.ImageUrl, entity.VideoUrl, entity.SortOrder, entity.SellerId);
+            return new Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Location_Location(entity.Id, entity.Name, entity.ExternalBookingUrl, entity.PhoneNumber, entity.Email, entity.ImageUrl, entity.VideoUrl, entity.SortOrder, entity.SellerId);
         }
     }
 }

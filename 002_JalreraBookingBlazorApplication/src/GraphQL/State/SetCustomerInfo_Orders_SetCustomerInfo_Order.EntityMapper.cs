@@ -6,28 +6,28 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class SetCustomerInfo_Orders_SetCustomerInfo_OrderFromOrderEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Order>
+        : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Order>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicket> _addProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicketFromRaceTicketEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct> _addProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProductFromOrderProductEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> _addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Location_Location> _addProductToOrder_Orders_AddProductToOrder_Location_LocationFromLocationEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicket> _addProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicketFromRaceTicketEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct> _addProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProductFromOrderProductEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> _addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Location_Location> _addProductToOrder_Orders_AddProductToOrder_Location_LocationFromLocationEntityMapper;
 
         public SetCustomerInfo_Orders_SetCustomerInfo_OrderFromOrderEntityMapper(
             global::StrawberryShake.IEntityStore entityStore,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicket> addProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicketFromRaceTicketEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct> addProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProductFromOrderProductEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Location_Location> addProductToOrder_Orders_AddProductToOrder_Location_LocationFromLocationEntityMapper)
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicket> addProductToOrder_Orders_AddProductToOrder_Tickets_RaceTicketFromRaceTicketEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct> addProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProductFromOrderProductEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocationEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Location_Location> addProductToOrder_Orders_AddProductToOrder_Location_LocationFromLocationEntityMapper)
         {
             // Every dependency is checked when the mapper is constructed. A missing mapper
             // therefore fails at resolution time instead of partway through mapping an order.
@@ -46,7 +46,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// When the snapshot is omitted, the store's current one is used. Passing a snapshot lets a
         /// caller map several entities against one consistent state.
         /// </summary>
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Order Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Order Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             // Reading CurrentSnapshot once and passing it to every list and reference below lets
             // all top-level lookups for this order see the same store state.
@@ -58,7 +58,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             // The argument order must match the constructor of the result type. Several
             // neighbouring arguments are strings, such as FirstName, LastName, Email and Company,
             // so swapping two of them still compiles but stores values in the wrong fields.
-            return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_Order(
+            return new global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_Order(
                 entity.Status,
                 entity.FirstName,
                 entity.LastName,
@@ -85,7 +85,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 entity.SellerId);
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets> MapIAddProductToOrder_Orders_AddProductToOrder_TicketsArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets> MapIAddProductToOrder_Orders_AddProductToOrder_TicketsArray(
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId?> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -96,7 +96,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 return null;
             }
 
-            var result = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets>();
+            var result = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets>();
 
             // The output keeps the input order and count. A null id inside the list becomes a null
             // element instead of being dropped. For example, the list [t1, null, t2] maps to three
@@ -109,7 +109,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return result;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets MapIAddProductToOrder_Orders_AddProductToOrder_Tickets(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets MapIAddProductToOrder_Orders_AddProductToOrder_Tickets(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -135,7 +135,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -154,7 +154,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -173,7 +173,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences> MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiencesArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences> MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiencesArray(
             global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -184,7 +184,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 return null;
             }
 
-            var result = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences>();
+            var result = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences>();
 
             foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData item in list)
             {
@@ -194,7 +194,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return result;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(
             global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -203,7 +203,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 return null;
             }
 
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences result = null;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences result = null;
 
             // The type name is compared ordinally. Only "RaceExperience" is accepted, and any
             // other name falls through to NotSupportedException.
@@ -214,7 +214,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 // silently read as 0.
                 string rent_experienceId = data.ExperienceId ?? throw new global::System.ArgumentNullException();
                 decimal rent_price = data.Price ?? throw new global::System.ArgumentNullException();
-                result = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences_RaceExperience(rent_experienceId, rent_price);
+                result = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences_RaceExperience(rent_experienceId, rent_price);
             }
             else
             {
@@ -224,7 +224,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return result;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -243,7 +243,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIconsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIconsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -254,7 +254,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new System.ArgumentNullException();
             }
 
-            var result = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons>();
+            var result = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons>();
 
             foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData item in list)
             {
@@ -264,14 +264,14 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return result;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(
             global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             // Icon data is dereferenced without a null check because elements of this list are
             // non-nullable. A null element fails with a NullReferenceException on the type-name
             // read.
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons result = null;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons result = null;
 
             if (data.__typename.Equals("ExperienceIcon", global::System.StringComparison.Ordinal))
             {
@@ -279,7 +279,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 // rather than skipping that icon.
                 string rent_key = data.Key ?? throw new global::System.ArgumentNullException();
                 string rent_icon = data.Icon ?? throw new global::System.ArgumentNullException();
-                result = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons_ExperienceIcon(rent_key, rent_icon);
+                result = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons_ExperienceIcon(rent_key, rent_icon);
             }
             else
             {
@@ -289,7 +289,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return result;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIconsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIconsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -300,7 +300,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new System.ArgumentNullException();
             }
 
-            var result = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons>();
+            var result = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons>();
 
             foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData item in list)
             {
@@ -310,11 +310,11 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return result;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(
             global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons result = null;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons result = null;
 
             // The type check is the same as for option icons, but it builds the info-icon result
             // type. The two must not be swapped, because the interfaces differ.
@@ -322,7 +322,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             {
                 string rent_key = data.Key ?? throw new global::System.ArgumentNullException();
                 string rent_icon = data.Icon ?? throw new global::System.ArgumentNullException();
-                result = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons_ExperienceIcon(rent_key, rent_icon);
+                result = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons_ExperienceIcon(rent_key, rent_icon);
             }
             else
             {
@@ -332,7 +332,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return result;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_GroupsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_GroupsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -343,7 +343,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new System.ArgumentNullException();
             }
 
-            var result = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups>();
+            var result = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups>();
 
             foreach (global::StrawberryShake.EntityId item in list)
             {
@@ -353,7 +353,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return result;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(
             global::StrawberryShake.EntityId entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -367,7 +367,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts> MapIAddProductToOrder_Orders_AddProductToOrder_OrderProductsArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts> MapIAddProductToOrder_Orders_AddProductToOrder_OrderProductsArray(
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId?> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -378,7 +378,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 return null;
             }
 
-            var result = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts>();
+            var result = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts>();
 
             foreach (global::StrawberryShake.EntityId? item in list)
             {
@@ -388,7 +388,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return result;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -407,7 +407,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -426,7 +426,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Location MapIAddProductToOrder_Orders_AddProductToOrder_Location(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Location MapIAddProductToOrder_Orders_AddProductToOrder_Location(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {

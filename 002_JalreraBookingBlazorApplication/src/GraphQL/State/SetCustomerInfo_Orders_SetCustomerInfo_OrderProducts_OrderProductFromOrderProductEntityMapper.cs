@@ -8,14 +8,14 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// AddProductToOrder product mapper.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.9.11.0")]
-    public class SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_OrderProductFromOrderProductEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_OrderProduct>
+    public class SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_OrderProductFromOrderProductEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_OrderProduct>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> _addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> _addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper;
 
         public SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_OrderProductFromOrderProductEntityMapper(
             global::StrawberryShake.IEntityStore entityStore,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper)
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_Product> addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper)
         {
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
             _addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper = addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper ?? throw new global::System.ArgumentNullException(nameof(addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper));
@@ -25,7 +25,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// Id, product, order, amount, variant and event ids are copied as they stand; only the
         /// product reference needs the snapshot.
         /// </summary>
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_OrderProduct Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_OrderProduct Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrderProductEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             // Falling back to the current snapshot keeps a direct call working, while callers
             // mapping a whole order pass one snapshot for consistency.
@@ -34,7 +34,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 snapshot = _entityStore.CurrentSnapshot;
             }
 
-            return new Jalrera.Booking.Blazor.Application.GraphQL.State.SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_OrderProduct(entity.Id, entity.ProductId, entity.OrderId, entity.Amount, entity.ProductVariantId, entity.EventId, MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product(entity.Product, snapshot));
+            return new Jalrera.Booking.Blazor.Application.GraphQL.SetCustomerInfo_Orders_SetCustomerInfo_OrderProducts_OrderProduct(entity.Id, entity.ProductId, entity.OrderId, entity.Amount, entity.ProductVariantId, entity.EventId, MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product(entity.Product, snapshot));
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// NotSupportedException, and a product absent from the snapshot throws
         /// GraphQLClientException.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product? MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product? MapIAddProductToOrder_Orders_AddProductToOrder_OrderProducts_Product(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (entityId is null)
             {

@@ -10,7 +10,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class StartPaymentResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.State.StartPaymentResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.StartPaymentResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
@@ -23,30 +23,30 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType { get; } =
-            typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.State.IStartPaymentResult);
+            typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.IStartPaymentResult);
 
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.StartPaymentResult Create(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.StartPaymentResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;
             if (dataInfo is global::Jalrera.Booking.Blazor.Application.GraphQL.State.StartPaymentResultInfo resultInfo)
             {
-                return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.StartPaymentResult(
+                return new global::Jalrera.Booking.Blazor.Application.GraphQL.StartPaymentResult(
                     MapNonNullableIStartPayment_Orders(resultInfo.Orders, snapshot));
             }
 
             throw new global::System.ArgumentException("StartPaymentResultInfo expected.");
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IStartPayment_Orders MapNonNullableIStartPayment_Orders(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IStartPayment_Orders MapNonNullableIStartPayment_Orders(
             global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrdersMutationData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IStartPayment_Orders retVal = null;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IStartPayment_Orders retVal = null;
             if (data.__typename.Equals("OrdersMutation", global::System.StringComparison.Ordinal))
             {
-                retVal = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.StartPayment_Orders_OrdersMutation(
+                retVal = new global::Jalrera.Booking.Blazor.Application.GraphQL.StartPayment_Orders_OrdersMutation(
                     MapNonNullableIStartPayment_Orders_StartPayment((data.StartPayment ?? throw new global::System.ArgumentNullException()), snapshot));
             }
             else
@@ -56,11 +56,11 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return retVal;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IStartPayment_Orders_StartPayment MapNonNullableIStartPayment_Orders_StartPayment(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IStartPayment_Orders_StartPayment MapNonNullableIStartPayment_Orders_StartPayment(
             global::Jalrera.Booking.Blazor.Application.GraphQL.State.PaymentDetailsData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IStartPayment_Orders_StartPayment retVal = null;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IStartPayment_Orders_StartPayment retVal = null;
             if (data.__typename.Equals("PaymentDetails", global::System.StringComparison.Ordinal))
             {
                 string type = data.Type;
@@ -74,7 +74,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                retVal = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.StartPayment_Orders_StartPayment_PaymentDetails(
+                retVal = new global::Jalrera.Booking.Blazor.Application.GraphQL.StartPayment_Orders_StartPayment_PaymentDetails(
                     type,
                     redirectUrl,
                     reference,

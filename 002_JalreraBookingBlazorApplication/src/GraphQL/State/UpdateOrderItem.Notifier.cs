@@ -150,10 +150,10 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                             obj.GetPropertyOrNull("updateOrderItem"),
                             entityIds);
                     
-                    // Only the updateOrderItem slot is filled. The other entity, string and bool
+                    // Only the updateOrderItem slot is filled. The other entity, data and bool
                     // slots of OrdersMutationData stay null because this operation does not select
                     // those fields.
-                    return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrdersMutationData(typeName_IUpdateOrderItem_Orders, default(global::StrawberryShake.EntityId?), (global::System.String?)null, updateOrderItemId, default(global::StrawberryShake.EntityId?), (global::System.String?)null, default(global::System.Boolean?));
+                    return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.OrdersMutationData(typeName_IUpdateOrderItem_Orders, default(global::StrawberryShake.EntityId?), (global::Jalrera.Booking.Blazor.Application.GraphQL.State.CurrentOrderData?)null, updateOrderItemId, default(global::StrawberryShake.EntityId?), (global::Jalrera.Booking.Blazor.Application.GraphQL.State.PaymentDetailsData?)null, default(global::System.Boolean?));
                 }
 
                 default:

@@ -9,7 +9,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// key.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.9.11.0")]
-    public class UpdateOrderItem_Orders_UpdateOrderItem_OrderProducts_Product_ProductFromProductEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.UpdateOrderItem_Orders_UpdateOrderItem_OrderProducts_Product_Product>
+    public class UpdateOrderItem_Orders_UpdateOrderItem_OrderProducts_Product_ProductFromProductEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.UpdateOrderItem_Orders_UpdateOrderItem_OrderProducts_Product_Product>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -24,7 +24,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// The snapshot is resolved for consistency with other mappers, but no field here reads
         /// from it.
         /// </summary>
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.UpdateOrderItem_Orders_UpdateOrderItem_OrderProducts_Product_Product Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = default !)
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.UpdateOrderItem_Orders_UpdateOrderItem_OrderProducts_Product_Product Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = default !)
         {
             if (snapshot is null)
             {
@@ -33,7 +33,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 
             // Arguments are positional and must match the result constructor's order of id, price,
             // key.
-            return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.UpdateOrderItem_Orders_UpdateOrderItem_OrderProducts_Product_Product
+            return new global::Jalrera.Booking.Blazor.Application.GraphQL.UpdateOrderItem_Orders_UpdateOrderItem_OrderProducts_Product_Product
             (
                 entity.Id,
                 entity.Price,

@@ -9,7 +9,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// images and visibility.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.9.11.0")]
-    public class UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Experience_Groups_ExperienceGroup>
+    public class UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Experience_Groups_ExperienceGroup>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -25,7 +25,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// All fields are copied straight from the entity; the snapshot is resolved but no nested
         /// lookup uses it.
         /// </summary>
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Experience_Groups_ExperienceGroup Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = default !)
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Experience_Groups_ExperienceGroup Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = default !)
         {
             if (snapshot is null)
             {
@@ -34,7 +34,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 
             // Positional arguments must match the constructor order id, sort order, image,
             // visible, mobile image; both images share a type and could be swapped silently.
-            return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Experience_Groups_ExperienceGroup
+            return new global::Jalrera.Booking.Blazor.Application.GraphQL.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Experience_Groups_ExperienceGroup
             (
                 entity.Id,
                 entity.SortOrder,

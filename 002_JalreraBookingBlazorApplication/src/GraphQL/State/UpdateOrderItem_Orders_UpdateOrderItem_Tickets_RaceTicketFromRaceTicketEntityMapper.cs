@@ -7,20 +7,20 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 {
     [GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class UpdateOrderItem_Orders_UpdateOrderItem_Tickets_RaceTicketFromRaceTicketEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.RaceTicketEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_RaceTicket>
+        : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_RaceTicket>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper;
 
         public UpdateOrderItem_Orders_UpdateOrderItem_Tickets_RaceTicketFromRaceTicketEntityMapper(
             global::StrawberryShake.IEntityStore entityStore,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper)
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Race> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_Circuit> addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Experience> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroup> addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper)
         {
             _entityStore = entityStore ?? throw new ArgumentNullException(nameof(entityStore));
             _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper = addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper ?? throw new ArgumentNullException(nameof(addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper));
@@ -29,14 +29,14 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper = addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper ?? throw new ArgumentNullException(nameof(addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper));
         }
 
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_RaceTicket Map(global::Jalrera.Booking.Blazor.Application.GraphQL.RaceTicketEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_RaceTicket Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceTicketEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             if (snapshot is null)
             {
                 snapshot = _entityStore.CurrentSnapshot;
             }
 
-            return new Jalrera.Booking.Blazor.Application.GraphQL.State.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_RaceTicket(
+            return new Jalrera.Booking.Blazor.Application.GraphQL.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_RaceTicket(
                 entity.FirstName,
                 entity.LastName,
                 entity.DriverName,
@@ -48,7 +48,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience(entity.Experience, snapshot));
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (entityId is null)
             {
@@ -57,13 +57,13 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 
             if (entityId.Value.Name.Equals("Race", System.StringComparison.Ordinal))
             {
-                return _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.RaceEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
+                return _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
             }
 
             throw new NotSupportedException();
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (entityId is null)
             {
@@ -72,13 +72,13 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 
             if (entityId.Value.Name.Equals("Circuit", System.StringComparison.Ordinal))
             {
-                return _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.CircuitEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
+                return _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
             }
 
             throw new NotSupportedException();
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences> MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiencesArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences> MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiencesArray(
             global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -87,7 +87,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 return null;
             }
 
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences> l = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences>();
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences> l = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences>();
             foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData i in list)
             {
                 l.Add(MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(i, snapshot));
@@ -96,20 +96,20 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return l;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences new_Jalrera_Booking_Blazor_Application_GraphQL_State_IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences = null;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences new_Jalrera_Booking_Blazor_Application_GraphQL_State_IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences = null;
 
             if (data?.__typename.Equals("RaceExperience", System.StringComparison.Ordinal) == true)
             {
                 System.String localexperienceId = data.ExperienceId ?? throw new ArgumentNullException();
                 global::System.Decimal localprice = data.Price ?? throw new ArgumentNullException();
-                new_Jalrera_Booking_Blazor_Application_GraphQL_State_IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences_RaceExperience(localexperienceId, localprice);
+                new_Jalrera_Booking_Blazor_Application_GraphQL_State_IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences_RaceExperience(localexperienceId, localprice);
             }
             else
             {
@@ -119,7 +119,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return new_Jalrera_Booking_Blazor_Application_GraphQL_State_IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (entityId is null)
             {
@@ -128,13 +128,13 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 
             if (entityId.Value.Name.Equals("Experience", System.StringComparison.Ordinal))
             {
-                return _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
+                return _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
             }
 
             throw new NotSupportedException();
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIconsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIconsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -143,7 +143,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> l = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons>();
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> l = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons>();
             foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData i in list)
             {
                 l.Add(MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(i, snapshot));
@@ -152,13 +152,13 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return l;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons new_Jalrera_Booking_Blazor_Application_GraphQL_State_IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons = null;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons new_Jalrera_Booking_Blazor_Application_GraphQL_State_IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons = null;
 
             if (data.__typename.Equals("ExperienceIcon", System.StringComparison.Ordinal))
             {
-                new_Jalrera_Booking_Blazor_Application_GraphQL_State_IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons_ExperienceIcon(data.Key ?? throw new ArgumentNullException(), data.Icon ?? throw new ArgumentNullException());
+                new_Jalrera_Booking_Blazor_Application_GraphQL_State_IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons_ExperienceIcon(data.Key ?? throw new ArgumentNullException(), data.Icon ?? throw new ArgumentNullException());
             }
             else
             {
@@ -168,7 +168,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return new_Jalrera_Booking_Blazor_Application_GraphQL_State_IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIconsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIconsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -177,7 +177,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> l = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons>();
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> l = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons>();
             foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData i in list)
             {
                 l.Add(MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(i, snapshot));
@@ -186,13 +186,13 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return l;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons new_Jalrera_Booking_Blazor_Application_GraphQL_State_IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons = null;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons new_Jalrera_Booking_Blazor_Application_GraphQL_State_IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons = null;
 
             if (data.__typename.Equals("ExperienceIcon", System.StringComparison.Ordinal))
             {
-                new_Jalrera_Booking_Blazor_Application_GraphQL_State_IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons_ExperienceIcon(data.Key ?? throw new ArgumentNullException(), data.Icon ?? throw new ArgumentNullException());
+                new_Jalrera_Booking_Blazor_Application_GraphQL_State_IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons_ExperienceIcon(data.Key ?? throw new ArgumentNullException(), data.Icon ?? throw new ArgumentNullException());
             }
             else
             {
@@ -202,7 +202,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return new_Jalrera_Booking_Blazor_Application_GraphQL_State_IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_GroupsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_GroupsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -211,7 +211,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> l = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups>();
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> l = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups>();
             foreach (global::StrawberryShake.EntityId i in list)
             {
                 l.Add(MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(i, snapshot));
@@ -220,11 +220,11 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return l;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(global::StrawberryShake.EntityId entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(global::StrawberryShake.EntityId entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (entityId.Name.Equals("ExperienceGroup", System.StringComparison.Ordinal))
             {
-                return _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceGroupEntity>(entityId) ?? throw new global::StrawberryShake.GraphQLClientException());
+                return _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity>(entityId) ?? throw new global::StrawberryShake.GraphQLClientException());
             }
 
             throw new NotSupportedException();

@@ -9,7 +9,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// over.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.9.11.0")]
-    public class UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.State.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Race_Circuit_Circuit>
+    public class UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper : global::StrawberryShake.IEntityMapper<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity, global::Jalrera.Booking.Blazor.Application.GraphQL.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Race_Circuit_Circuit>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -25,14 +25,14 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// Circuit has no nested entities, so the snapshot, whether passed or taken from the store,
         /// goes unused after it is resolved.
         /// </summary>
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Race_Circuit_Circuit Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = default !)
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Race_Circuit_Circuit Map(global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = default !)
         {
             if (snapshot is null)
             {
                 snapshot = _entityStore.CurrentSnapshot;
             }
 
-            return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Race_Circuit_Circuit
+            return new global::Jalrera.Booking.Blazor.Application.GraphQL.UpdateOrderItem_Orders_UpdateOrderItem_Tickets_Race_Circuit_Circuit
             (
                 entity.Name
             );

@@ -9,7 +9,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class ValidateVoucherResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ValidateVoucherResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Jalrera.Booking.Blazor.Application.GraphQL.ValidateVoucherResult>
     {
         private readonly IEntityStore _entityStore;
 
@@ -20,9 +20,9 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType
-            => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.State.IValidateVoucherResult);
+            => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.IValidateVoucherResult);
 
-        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.ValidateVoucherResult Create(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.ValidateVoucherResult Create(
             IOperationResultDataInfo dataInfo,
             IEntityStoreSnapshot? snapshot = null)
         {
@@ -35,27 +35,27 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             // Any info type other than ValidateVoucherResultInfo throws ArgumentException.
             if (dataInfo is ValidateVoucherResultInfo resultInfo)
             {
-                return new global::Jalrera.Booking.Blazor.Application.GraphQL.State.ValidateVoucherResult(
+                return new global::Jalrera.Booking.Blazor.Application.GraphQL.ValidateVoucherResult(
                     MapNonNullableIValidateVoucher_Vouchers(resultInfo.Vouchers, snapshot));
             }
 
             throw new global::System.ArgumentException("ValidateVoucherResultInfo expected.");
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IValidateVoucher_Vouchers MapNonNullableIValidateVoucher_Vouchers(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IValidateVoucher_Vouchers MapNonNullableIValidateVoucher_Vouchers(
             VoucherMutationData data,
             StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IValidateVoucher_Vouchers model;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IValidateVoucher_Vouchers model;
             
             // An ordinal typename match is required; other typenames throw NotSupportedException.
             if (data.__typename.Equals("VoucherMutation", global::System.StringComparison.Ordinal))
             {
                 // A null ValidateVoucher throws before the nested mapping runs.
-                global::Jalrera.Booking.Blazor.Application.GraphQL.State.IValidateVoucher_Vouchers_ValidateVoucher validateVoucher_2 =
+                global::Jalrera.Booking.Blazor.Application.GraphQL.IValidateVoucher_Vouchers_ValidateVoucher validateVoucher_2 =
                     MapNonNullableIValidateVoucher_Vouchers_ValidateVoucher(data.ValidateVoucher ?? throw new ArgumentNullException(), snapshot);
 
-                model = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.ValidateVoucher_Vouchers_VoucherMutation(
+                model = new global::Jalrera.Booking.Blazor.Application.GraphQL.ValidateVoucher_Vouchers_VoucherMutation(
                     validateVoucher: validateVoucher_2);
             }
             else
@@ -66,11 +66,11 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return model;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.GraphQL.State.IValidateVoucher_Vouchers_ValidateVoucher MapNonNullableIValidateVoucher_Vouchers_ValidateVoucher(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IValidateVoucher_Vouchers_ValidateVoucher MapNonNullableIValidateVoucher_Vouchers_ValidateVoucher(
             VoucherValidationData data,
             StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.GraphQL.State.IValidateVoucher_Vouchers_ValidateVoucher model;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IValidateVoucher_Vouchers_ValidateVoucher model;
             
             // The nested object must have typename VoucherValidation exactly, or mapping throws.
             if (data.__typename.Equals("VoucherValidation", global::System.StringComparison.Ordinal))
@@ -80,7 +80,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 string code_3 = data.Code ?? throw new ArgumentNullException();
                 bool isValid_3 = data.IsValid ?? throw new ArgumentNullException();
 
-                model = new global::Jalrera.Booking.Blazor.Application.GraphQL.State.ValidateVoucher_Vouchers_ValidateVoucher_VoucherValidation(
+                model = new global::Jalrera.Booking.Blazor.Application.GraphQL.ValidateVoucher_Vouchers_ValidateVoucher_VoucherValidation(
                     code: code_3,
                     isValid: isValid_3,
                     errorMessage: data.ErrorMessage,

@@ -186,7 +186,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
     [GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class RaceEntity
     {
-        public RaceEntity(string id = default, int freeCapacity = default, int maximumCapacity = default, System.DateTimeOffset start = default, System.DateTimeOffset end = default, global::Jalrera.Booking.Blazor.Application.GraphQL.Difficulty difficulty = global::Jalrera.Booking.Blazor.Application.GraphQL.Difficulty.None, int lowCapacity = default, global::StrawberryShake.EntityId? circuit = default, global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.RaceExperienceData?>? raceExperiences = default)
+        public RaceEntity(string id = default, int freeCapacity = default, int maximumCapacity = default, System.DateTimeOffset start = default, System.DateTimeOffset end = default, global::Jalrera.Booking.Blazor.Application.GraphQL.Difficulty difficulty = global::Jalrera.Booking.Blazor.Application.GraphQL.Difficulty.None, int lowCapacity = default, global::StrawberryShake.EntityId? circuit = default, global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData?>? raceExperiences = default)
         {
             Id = id;
             FreeCapacity = freeCapacity;
@@ -215,13 +215,13 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 
         public global::StrawberryShake.EntityId? Circuit { get; }
 
-        public global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.RaceExperienceData?>? RaceExperiences { get; }
+        public global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData?>? RaceExperiences { get; }
     }
 
     [GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class ExperienceEntity
     {
-        public ExperienceEntity(string id = default, string vivenuTicketTypeName = default, decimal price = default, string thumbnailImageUrl = default, string bannerImageUrl = default, global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceIconData?>? optionsIcons = default, global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceIconData?>? infoIcons = default, global::System.Collections.Generic.IReadOnlyList<string?>? faqItems = default, global::System.Collections.Generic.IReadOnlyList<string?>? atmosphereImages = default, int sortOrder = default, bool hasDifficulty = default, global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId>? groups = default, string alsoShowExperienceId = default)
+        public ExperienceEntity(string id = default, string vivenuTicketTypeName = default, decimal price = default, string thumbnailImageUrl = default, string bannerImageUrl = default, global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData?>? optionsIcons = default, global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData?>? infoIcons = default, global::System.Collections.Generic.IReadOnlyList<string?>? faqItems = default, global::System.Collections.Generic.IReadOnlyList<string?>? atmosphereImages = default, int sortOrder = default, bool hasDifficulty = default, global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId>? groups = default, string alsoShowExperienceId = default)
         {
             Id = id;
             VivenuTicketTypeName = vivenuTicketTypeName;
@@ -248,9 +248,9 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
 
         public string? BannerImageUrl { get; }
 
-        public global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceIconData?>? OptionsIcons { get; }
+        public global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData?>? OptionsIcons { get; }
 
-        public global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.ExperienceIconData?>? InfoIcons { get; }
+        public global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData?>? InfoIcons { get; }
 
         public global::System.Collections.Generic.IReadOnlyList<string?>? FaqItems { get; }
 
@@ -403,7 +403,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLanguages_Languages> MapNonNullableIGetLanguages_LanguagesNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.LanguageData> list,
+            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LanguageData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
@@ -422,7 +422,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         private global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLanguages_Languages MapNonNullableIGetLanguages_Languages(
-            global::Jalrera.Booking.Blazor.Application.GraphQL.LanguageData data,
+            global::Jalrera.Booking.Blazor.Application.GraphQL.State.LanguageData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLanguages_Languages? returnValue = null;
@@ -455,7 +455,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         private readonly ulong _version;
 
         public GetLanguagesResultInfo(
-            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.LanguageData> languages,
+            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LanguageData> languages,
             global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds,
             ulong version)
         {
@@ -464,7 +464,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             _version = version;
         }
 
-        public global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.LanguageData> Languages { get; }
+        public global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LanguageData> Languages { get; }
 
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds
             => _entityIds;
@@ -517,7 +517,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLocalizations_Localizations> MapNonNullableIGetLocalizations_LocalizationsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.LocalizedTermData> list,
+            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocalizedTermData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
@@ -536,7 +536,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         }
 
         private global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLocalizations_Localizations MapNonNullableIGetLocalizations_Localizations(
-            global::Jalrera.Booking.Blazor.Application.GraphQL.LocalizedTermData data,
+            global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocalizedTermData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLocalizations_Localizations? returnValue = null;
@@ -570,7 +570,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         private readonly ulong _version;
 
         public GetLocalizationsResultInfo(
-            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.LocalizedTermData> localizations,
+            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocalizedTermData> localizations,
             global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds,
             ulong version)
         {
@@ -579,7 +579,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             _version = version;
         }
 
-        public global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.LocalizedTermData> Localizations { get; }
+        public global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.LocalizedTermData> Localizations { get; }
 
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds
             => _entityIds;

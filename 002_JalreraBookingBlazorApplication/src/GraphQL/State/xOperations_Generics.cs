@@ -40,9 +40,9 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new global::System.ArgumentNullException(nameof(addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper));
         }
 
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Jalrera.Booking.Blazor.Application.IGetRacesResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.IGetRacesResult);
 
-        public global::Jalrera.Booking.Blazor.Application.GetRacesResult Create(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.GetRacesResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -64,8 +64,8 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// PageInfo is required inside a non-null segment and throws when missing, while Items may
         /// be null. Paging callers can therefore always read HasNextPage once the segment exists.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.IGetRaces_Races? MapIGetRaces_Races(
-            global::Jalrera.Booking.Blazor.Application.RacesCollectionSegmentData? data,
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IGetRaces_Races? MapIGetRaces_Races(
+            global::Jalrera.Booking.Blazor.Application.GraphQL.State.RacesCollectionSegmentData? data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data is null)
@@ -73,7 +73,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 return null;
             }
 
-            global::Jalrera.Booking.Blazor.Application.IGetRaces_Races? retValue;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IGetRaces_Races? retValue;
             // The typename must equal RacesCollectionSegment exactly; any other value throws
             // instead of producing a partial result.
             if (data?.__typename.Equals("RacesCollectionSegment", global::System.StringComparison.Ordinal) == true)
@@ -94,15 +94,15 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// Null items list stays null and null ids stay as null entries, so positions in the page
         /// match the server response.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.IGetRaces_Races_Items>? MapIGetRaces_Races_ItemsArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetRaces_Races_Items>? MapIGetRaces_Races_ItemsArray(
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId?>? list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.IGetRaces_Races_Items>? retList = null;
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetRaces_Races_Items>? retList = null;
 
             if (list is not null)
             {
-                retList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.IGetRaces_Races_Items>();
+                retList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetRaces_Races_Items>();
 
                 foreach (global::StrawberryShake.EntityId? entityId in list)
                 {
@@ -117,7 +117,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// A Race id missing from the snapshot throws GraphQLClientException instead of returning
         /// null, so a stale store surfaces as an error rather than a silently shorter list.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.IGetRaces_Races_Items? MapIGetRaces_Races_Items(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IGetRaces_Races_Items? MapIGetRaces_Races_Items(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -138,7 +138,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit? MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit? MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -159,17 +159,17 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences>? MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiencesArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.RaceExperienceData?>? list,
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences>? MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiencesArray(
+            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData?>? list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences?>? retList = null;
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences?>? retList = null;
 
             if (list is not null)
             {
-                retList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences?>();
+                retList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences?>();
 
-                foreach (global::Jalrera.Booking.Blazor.Application.RaceExperienceData? item in list)
+                foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData? item in list)
                 {
                     retList.Add(MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(item, snapshot));
                 }
@@ -182,8 +182,8 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// ExperienceId and Price are both required; a null price throws rather than defaulting to
         /// zero, so a missing price never shows as free.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences? MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(
-            global::Jalrera.Booking.Blazor.Application.RaceExperienceData? data,
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences? MapIAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences(
+            global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceExperienceData? data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data is null)
@@ -191,7 +191,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 return null;
             }
 
-            global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences? retValue;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences? retValue;
             if (data?.__typename.Equals("RaceExperience", global::System.StringComparison.Ordinal) == true)
             {
                 string experienceId = data.ExperienceId ??
@@ -204,7 +204,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                     throw new global::System.ArgumentNullException();
                 }
                 decimal price = (decimal)tmp0;
-                retValue = new global::Jalrera.Booking.Blazor.Application.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences_RaceExperience(
+                retValue = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceExperiences_RaceExperience(
                     experienceId,
                     price);
             }
@@ -220,11 +220,11 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// HasNextPage is required; a null value throws instead of being read as false, so paging
         /// never stops quietly on bad data.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.IGetRaces_Races_PageInfo MapNonNullableIGetRaces_Races_PageInfo(
-            global::Jalrera.Booking.Blazor.Application.CollectionSegmentInfoData data,
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IGetRaces_Races_PageInfo MapNonNullableIGetRaces_Races_PageInfo(
+            global::Jalrera.Booking.Blazor.Application.GraphQL.State.CollectionSegmentInfoData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.IGetRaces_Races_PageInfo retValue;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IGetRaces_Races_PageInfo retValue;
             if (data.__typename.Equals("CollectionSegmentInfo", global::System.StringComparison.Ordinal))
             {
                 global::System.Nullable<bool> tmp0 = data.HasNextPage;
@@ -233,7 +233,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                     throw new global::System.ArgumentNullException();
                 }
                 bool hasNextPage = (bool)tmp0;
-                retValue = new global::Jalrera.Booking.Blazor.Application.GetRaces_Races_PageInfo_CollectionSegmentInfo(
+                retValue = new global::Jalrera.Booking.Blazor.Application.GraphQL.GetRaces_Races_PageInfo_CollectionSegmentInfo(
                     hasNextPage);
             }
             else
@@ -265,7 +265,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         private readonly ulong _version;
 
         public GetRacesResultInfo(
-            global::Jalrera.Booking.Blazor.Application.RacesCollectionSegmentData? races,
+            global::Jalrera.Booking.Blazor.Application.GraphQL.State.RacesCollectionSegmentData? races,
             global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds,
             ulong version)
         {
@@ -275,7 +275,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             _version = version;
         }
 
-        public global::Jalrera.Booking.Blazor.Application.RacesCollectionSegmentData? Races { get; }
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.RacesCollectionSegmentData? Races { get; }
 
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => _entityIds;
 
@@ -313,9 +313,9 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new global::System.ArgumentNullException(nameof(getRace_Race_RaceFromRaceEntityMapper));
         }
 
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Jalrera.Booking.Blazor.Application.IGetRaceResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.IGetRaceResult);
 
-        public global::Jalrera.Booking.Blazor.Application.GetRaceResult Create(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.GetRaceResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -338,7 +338,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// snapshot. A null id maps to a null race, while an id with no entity in the snapshot
         /// throws.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.IGetRace_Race? MapIGetRace_Race(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IGetRace_Race? MapIGetRace_Race(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -423,9 +423,9 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new global::System.ArgumentNullException(nameof(getLocations_Locations_LocationFromLocationEntityMapper));
         }
 
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Jalrera.Booking.Blazor.Application.IGetLocationsResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLocationsResult);
 
-        public global::Jalrera.Booking.Blazor.Application.GetLocationsResult Create(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.GetLocationsResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -447,7 +447,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// The locations list is non-nullable; null throws and an empty list maps to an empty
         /// result. Each id must resolve to a Location entity or the whole mapping fails.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.IGetLocations_Locations> MapNonNullableIGetLocations_LocationsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLocations_Locations> MapNonNullableIGetLocations_LocationsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -455,8 +455,8 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             {
                 throw new global::System.ArgumentNullException();
             }
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.IGetLocations_Locations> fieldValue =
-                new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.IGetLocations_Locations>();
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLocations_Locations> fieldValue =
+                new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLocations_Locations>();
 
             foreach (global::StrawberryShake.EntityId entityId in list)
             {
@@ -466,7 +466,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return fieldValue;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.IGetLocations_Locations MapNonNullableIGetLocations_Locations(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IGetLocations_Locations MapNonNullableIGetLocations_Locations(
             global::StrawberryShake.EntityId entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {

@@ -52,9 +52,9 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// The non-generic interface reports the interface type, not the concrete class, so lookups
         /// by result type must use IGetExperiencesResult.
         /// </summary>
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Jalrera.Booking.Blazor.Application.IGetExperiencesResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.IGetExperiencesResult);
 
-        public global::Jalrera.Booking.Blazor.Application.GetExperiencesResult Create(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.GetExperiencesResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -79,8 +79,8 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// other than the exact ordinal match throws, so a new concrete type from the server needs
         /// a new branch here.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.IGetExperiences_Experiences? MapIGetExperiences_Experiences(
-            global::Jalrera.Booking.Blazor.Application.ExperiencesCollectionSegmentData? data,
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IGetExperiences_Experiences? MapIGetExperiences_Experiences(
+            global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperiencesCollectionSegmentData? data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data is null)
@@ -88,7 +88,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 return null;
             }
 
-            global::Jalrera.Booking.Blazor.Application.IGetExperiences_Experiences? retValue;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IGetExperiences_Experiences? retValue;
             // The null-conditional is redundant after the check above but harmless; the comparison
             // is ordinal, so casing must match exactly.
             if (data?.__typename.Equals("ExperiencesCollectionSegment", global::System.StringComparison.Ordinal) == true)
@@ -108,15 +108,15 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// Null list stays null rather than empty, so callers can tell an absent list from an empty
         /// page. Null ids inside the list are kept as null items, preserving positions.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.IGetExperiences_Experiences_Items>? MapIGetExperiences_Experiences_ItemsArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetExperiences_Experiences_Items>? MapIGetExperiences_Experiences_ItemsArray(
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId?>? list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.IGetExperiences_Experiences_Items>? retList = null;
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetExperiences_Experiences_Items>? retList = null;
 
             if (list is not null)
             {
-                retList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.IGetExperiences_Experiences_Items>();
+                retList = new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IGetExperiences_Experiences_Items>();
 
                 foreach (global::StrawberryShake.EntityId? entityId in list)
                 {
@@ -132,7 +132,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// the snapshot throws GraphQLClientException, which means the result info and the store
         /// have drifted apart.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.IGetExperiences_Experiences_Items? MapIGetExperiences_Experiences_Items(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IGetExperiences_Experiences_Items? MapIGetExperiences_Experiences_Items(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -157,8 +157,8 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// Icon lists are non-nullable, so a null list throws instead of mapping to an empty list.
         /// An empty list maps to an empty result.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIconsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.ExperienceIconData> list,
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIconsNonNullableArray(
+            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
@@ -166,10 +166,10 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> retList =
-                new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons>();
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons> retList =
+                new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons>();
 
-            foreach (global::Jalrera.Booking.Blazor.Application.ExperienceIconData item in list)
+            foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData item in list)
             {
                 retList.Add(MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(item, snapshot));
             }
@@ -181,14 +181,14 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// Key and Icon are both required; a null in either throws ArgumentNullException with no
         /// parameter name, so the message does not say which field was missing.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(
-            global::Jalrera.Booking.Blazor.Application.ExperienceIconData data,
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons(
+            global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons retValue;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons retValue;
             if (data.__typename.Equals("ExperienceIcon", global::System.StringComparison.Ordinal))
             {
-                retValue = new global::Jalrera.Booking.Blazor.Application.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons_ExperienceIcon(
+                retValue = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_OptionsIcons_ExperienceIcon(
                     data.Key ?? throw new global::System.ArgumentNullException(),
                     data.Icon ?? throw new global::System.ArgumentNullException());
             }
@@ -204,8 +204,8 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// Mirrors the options icon mapping, but produces the InfoIcons interface so the two icon
         /// lists stay separate types even though they share ExperienceIconData.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIconsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.ExperienceIconData> list,
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIconsNonNullableArray(
+            global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData> list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
@@ -213,10 +213,10 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> retList =
-                new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons>();
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons> retList =
+                new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons>();
 
-            foreach (global::Jalrera.Booking.Blazor.Application.ExperienceIconData item in list)
+            foreach (global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData item in list)
             {
                 retList.Add(MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(item, snapshot));
             }
@@ -224,14 +224,14 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             return retList;
         }
 
-        private global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(
-            global::Jalrera.Booking.Blazor.Application.ExperienceIconData data,
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons(
+            global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceIconData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons retValue;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons retValue;
             if (data.__typename.Equals("ExperienceIcon", global::System.StringComparison.Ordinal))
             {
-                retValue = new global::Jalrera.Booking.Blazor.Application.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons_ExperienceIcon(
+                retValue = new global::Jalrera.Booking.Blazor.Application.GraphQL.AddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_InfoIcons_ExperienceIcon(
                     data.Key ?? throw new global::System.ArgumentNullException(),
                     data.Icon ?? throw new global::System.ArgumentNullException());
             }
@@ -247,7 +247,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// Group ids are non-nullable here, unlike the experience items, so every entry must
         /// resolve to an ExperienceGroup entity or the whole mapping throws.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_GroupsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_GroupsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId>? list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -256,8 +256,8 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new global::System.ArgumentNullException();
             }
 
-            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> retList =
-                new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups>();
+            global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups> retList =
+                new global::System.Collections.Generic.List<global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups>();
 
             foreach (global::StrawberryShake.EntityId item in list)
             {
@@ -270,7 +270,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// <summary>
         /// An entity id with any other name throws NotSupportedException rather than being skipped.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(
             global::StrawberryShake.EntityId entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -308,7 +308,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         private readonly ulong _version;
 
         public GetExperiencesResultInfo(
-            global::Jalrera.Booking.Blazor.Application.ExperiencesCollectionSegmentData? experiences,
+            global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperiencesCollectionSegmentData? experiences,
             global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds,
             ulong version)
         {
@@ -318,7 +318,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             _version = version;
         }
 
-        public global::Jalrera.Booking.Blazor.Application.ExperiencesCollectionSegmentData? Experiences { get; }
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperiencesCollectionSegmentData? Experiences { get; }
 
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => _entityIds;
 

@@ -27,9 +27,9 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                 throw new global::System.ArgumentNullException(nameof(entityStore));
         }
 
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Jalrera.Booking.Blazor.Application.IGetAvailableRaceDatesResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Jalrera.Booking.Blazor.Application.GraphQL.IGetAvailableRaceDatesResult);
 
-        public global::Jalrera.Booking.Blazor.Application.GetAvailableRaceDatesResult Create(
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.GetAvailableRaceDatesResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -52,11 +52,11 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// is the only optional field and passes through as null, for example when the month has no
         /// bookable date.
         /// </summary>
-        private global::Jalrera.Booking.Blazor.Application.IGetAvailableRaceDates_AvailableRaceDates MapNonNullableIGetAvailableRaceDates_AvailableRaceDates(
-            global::Jalrera.Booking.Blazor.Application.AvailableRaceDatesData data,
+        private global::Jalrera.Booking.Blazor.Application.GraphQL.IGetAvailableRaceDates_AvailableRaceDates MapNonNullableIGetAvailableRaceDates_AvailableRaceDates(
+            global::Jalrera.Booking.Blazor.Application.GraphQL.State.AvailableRaceDatesData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::Jalrera.Booking.Blazor.Application.IGetAvailableRaceDates_AvailableRaceDates retValue;
+            global::Jalrera.Booking.Blazor.Application.GraphQL.IGetAvailableRaceDates_AvailableRaceDates retValue;
             if (data.__typename.Equals("AvailableRaceDates", global::System.StringComparison.Ordinal))
             {
                 // An empty list is accepted; only a null list throws.
@@ -78,7 +78,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
                     throw new global::System.ArgumentNullException();
                 }
                 global::System.DateTimeOffset maxDate = (global::System.DateTimeOffset)tmp1;
-                retValue = new global::Jalrera.Booking.Blazor.Application.GetAvailableRaceDates_AvailableRaceDates_AvailableRaceDates(
+                retValue = new global::Jalrera.Booking.Blazor.Application.GraphQL.GetAvailableRaceDates_AvailableRaceDates_AvailableRaceDates(
                     datesForMonth,
                     firstAvailableDate,
                     minDate,
@@ -110,7 +110,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
         /// Create reads its typename.
         /// </summary>
         public GetAvailableRaceDatesResultInfo(
-            global::Jalrera.Booking.Blazor.Application.AvailableRaceDatesData availableRaceDates,
+            global::Jalrera.Booking.Blazor.Application.GraphQL.State.AvailableRaceDatesData availableRaceDates,
             global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds,
             ulong version)
         {
@@ -120,7 +120,7 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL.State
             _version = version;
         }
 
-        public global::Jalrera.Booking.Blazor.Application.AvailableRaceDatesData AvailableRaceDates { get; }
+        public global::Jalrera.Booking.Blazor.Application.GraphQL.State.AvailableRaceDatesData AvailableRaceDates { get; }
 
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => _entityIds;
 

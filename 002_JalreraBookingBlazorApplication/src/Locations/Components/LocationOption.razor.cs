@@ -56,13 +56,13 @@ public class LocationOption : ComponentBase
         builder.AddMarkupContent(7, "\n        ");
 
         builder.OpenComponent<MidetorAvatar>(8);
-        builder.AddComponentParameter(9, "Size", Size.Medium);
+        builder.AddComponentParameter(9, "Size", Size.Normal);
         builder.AddAttribute(10, "ChildContent", (RenderFragment)(avatar =>
         {
             avatar.OpenComponent<MidetorIcon>(11);
             // The icon is passed as raw SVG markup.
             avatar.AddComponentParameter(12, "Icon", ChevronRightIcon);
-            avatar.AddComponentParameter(13, "Color", Color.Primary);
+            avatar.AddComponentParameter(13, "Color", Color.Red);
             avatar.CloseComponent();
         }));
         builder.CloseComponent();

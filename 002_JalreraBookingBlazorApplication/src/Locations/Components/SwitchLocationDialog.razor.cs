@@ -27,14 +27,14 @@ public class SwitchLocationDialog : LocalizedComponent
         // compile error.
         builder.OpenComponent<MidetorDialog>(0);
         builder.AddComponentParameter(1, "HideCloseButton", true);
-        builder.AddComponentParameter(2, "ModalSize", (Size?)Size.Medium);
+        builder.AddComponentParameter(2, "ModalSize", (Size?)Size.Normal);
         builder.AddAttribute(3, "ChildContent", (RenderFragment)(dialogContent =>
         {
             dialogContent.OpenElement(4, "div");
             dialogContent.AddAttribute(5, "class", "p-2 flex flex-col gap-2");
 
             dialogContent.OpenComponent<MidetorText>(6);
-            dialogContent.AddComponentParameter(7, "TextVariant", TextVariant.H4);
+            dialogContent.AddComponentParameter(7, "TextVariant", TextVariant.DialogHeading);
             dialogContent.AddComponentParameter(8, "Color", Color.White);
             dialogContent.AddAttribute(9, "ChildContent", (RenderFragment)(title =>
                 title.AddContent(10, (string)Localizer["SwitchLocation"])));
@@ -42,7 +42,7 @@ public class SwitchLocationDialog : LocalizedComponent
             dialogContent.AddMarkupContent(11, "\n\n        ");
 
             dialogContent.OpenComponent<MidetorText>(12);
-            dialogContent.AddComponentParameter(13, "TextVariant", TextVariant.Body1);
+            dialogContent.AddComponentParameter(13, "TextVariant", TextVariant.Body);
             dialogContent.AddComponentParameter(14, "Color", Color.White);
             dialogContent.AddComponentParameter(15, "Class", "w-96");
             dialogContent.AddAttribute(16, "ChildContent", (RenderFragment)(info =>
@@ -54,7 +54,7 @@ public class SwitchLocationDialog : LocalizedComponent
             dialogContent.AddAttribute(20, "class", "flex gap-8 pt-4 w-full");
 
             dialogContent.OpenComponent<MidetorButton>(21);
-            dialogContent.AddComponentParameter(22, "ButtonVariant", Variant.Text);
+            dialogContent.AddComponentParameter(22, "ButtonVariant", Variant.Default);
             // Cancelling closes the modal as cancelled, which callers treat as staying on the
             // current venue.
             dialogContent.AddComponentParameter(23, "OnClick", EventCallback.Factory.Create(this, () => Dialog.Cancel()));

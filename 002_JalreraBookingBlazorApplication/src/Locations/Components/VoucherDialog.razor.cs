@@ -139,14 +139,14 @@ public class VoucherDialog : LocalizedComponent
 	protected override void BuildRenderTree(RenderTreeBuilder builder)
 	{
 		builder.OpenComponent<MidetorDialog>(0);
-		builder.AddComponentParameter(1, "ModalSize", (Size?)Size.Medium);
+		builder.AddComponentParameter(1, "ModalSize", (Size?)Size.Normal);
 		builder.AddAttribute(2, "ChildContent", (RenderFragment)(dialogBuilder =>
 		{
 			dialogBuilder.OpenElement(3, "div");
 			dialogBuilder.AddAttribute(4, "class", "p-2 flex flex-col gap-2");
 			dialogBuilder.OpenComponent<MidetorText>(5);
-			dialogBuilder.AddComponentParameter(6, "TextVariant", TextVariant.Title);
-			dialogBuilder.AddComponentParameter(7, "Color", Color.Dark);
+			dialogBuilder.AddComponentParameter(6, "TextVariant", TextVariant.DialogHeading);
+			dialogBuilder.AddComponentParameter(7, "Color", Color.Black);
 			dialogBuilder.AddComponentParameter(8, "Class", "w-96");
 			dialogBuilder.AddAttribute(9, "ChildContent", (RenderFragment)(titleBuilder =>
 			{
@@ -169,7 +169,7 @@ public class VoucherDialog : LocalizedComponent
 				authorizedBuilder.AddMarkupContent(19, "\n                ");
 				authorizedBuilder.OpenComponent<MidetorText>(20);
 				authorizedBuilder.AddComponentParameter(21, "TextVariant", TextVariant.Body);
-				authorizedBuilder.AddComponentParameter(22, "Color", Color.Dark);
+				authorizedBuilder.AddComponentParameter(22, "Color", Color.Black);
 				authorizedBuilder.AddComponentParameter(23, "Class", "w-96");
 				authorizedBuilder.AddAttribute(24, "ChildContent", (RenderFragment)(infoBuilder =>
 				{
@@ -244,8 +244,8 @@ public class VoucherDialog : LocalizedComponent
 					formBuilder.CloseElement();
 				}
 				formBuilder.OpenComponent<MidetorText>(46);
-				formBuilder.AddComponentParameter(47, "TextVariant", TextVariant.Caption);
-				formBuilder.AddComponentParameter(48, "Color", Color.Dark);
+				formBuilder.AddComponentParameter(47, "TextVariant", TextVariant.BodySmall);
+				formBuilder.AddComponentParameter(48, "Color", Color.Black);
 				formBuilder.AddAttribute(49, "ChildContent", (RenderFragment)(discountBuilder =>
 				{
 					string discountInfo = Localizer["VoucherDiscountInfo",

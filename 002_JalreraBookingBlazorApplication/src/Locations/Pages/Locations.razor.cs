@@ -5,7 +5,6 @@ using Blazored.Toast;
 using Blazored.Toast.Services;
 
 using FluentValidation;
-using Jalrera.Booking.Blazor.Application.Common.Models;
 
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Components;
@@ -19,7 +18,6 @@ using Jalrera.Booking.Blazor.Application.Locations.Services;
 using Jalrera.Booking.Blazor.Application.Orders.Services;
 using Jalrera.Booking.Blazor.Application.Orders.State;
 using Jalrera.Booking.Blazor.Application.GraphQL;
-using Jalrera.Booking.Blazor.Application.Components;
 using Jalrera.Booking.Blazor.Application.Common.Services;
 using Jalrera.Booking.Blazor.Components.Atoms;
 using JalreRa.Booking.Blazor.Components.Common.Enums;

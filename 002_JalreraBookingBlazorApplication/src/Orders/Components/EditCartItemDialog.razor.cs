@@ -66,7 +66,7 @@ public class EditCartItemDialog : ComponentBase
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
         builder.OpenComponent<MidetorDialog>(0);
-        builder.AddComponentParameter(1, nameof(MidetorDialog.ModalSize), (Size?)Size.Medium);
+        builder.AddComponentParameter(1, nameof(MidetorDialog.ModalSize), (Size?)Size.Normal);
         builder.AddComponentParameter(2, nameof(MidetorDialog.ChildContent), (RenderFragment)RenderContent);
         // Dialog is only set after the first render; Save relies on the captured instance to close
         // the modal.
@@ -81,7 +81,7 @@ public class EditCartItemDialog : ComponentBase
 
         builder.OpenComponent<MidetorText>(2);
         builder.AddComponentParameter(3, nameof(MidetorText.Color), Color.White);
-        builder.AddComponentParameter(4, nameof(MidetorText.TextVariant), TextVariant.H4);
+        builder.AddComponentParameter(4, nameof(MidetorText.TextVariant), TextVariant.DialogHeading);
         builder.AddComponentParameter(5, nameof(MidetorText.ChildContent), (RenderFragment)(content => content.AddContent(0, Localizer["ChangeCount"].Value)));
         builder.CloseComponent();
 

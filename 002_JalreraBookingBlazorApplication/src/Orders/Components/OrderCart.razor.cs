@@ -6,7 +6,6 @@ using Jalrera.Booking.Blazor.Application.Common.Services;
 using Jalrera.Booking.Blazor.Application.GraphQL;
 using Jalrera.Booking.Blazor.Application.Orders.Services;
 using Jalrera.Booking.Blazor.Application.Orders.State;
-using Jalrera.Booking.Blazor.Application.Orders.State.Interfaces;
 using Jalrera.Booking.Blazor.Components.Atoms;
 using JalreRa.Booking.Blazor.Components.Common.Enums;
 
@@ -140,7 +139,7 @@ public class OrderCart : LocalizedComponent
         builder.OpenElement(0, "div");
         builder.AddAttribute(1, "class", "self-stretch flex-col justify-start items-start gap-4 flex");
         builder.OpenComponent<MidetorText>(2);
-        builder.AddComponentParameter(3, "TextVariant", TextVariant.Heading4);
+        builder.AddComponentParameter(3, "TextVariant", TextVariant.SmallHeading);
         builder.AddAttribute(4, "ChildContent", (RenderFragment)(content => content.AddContent(5, Localizer["MyOrder"])));
         builder.CloseComponent();
 
@@ -157,7 +156,7 @@ public class OrderCart : LocalizedComponent
             builder.CloseComponent();
             builder.AddMarkupContent(12, "\n                ");
             builder.OpenComponent<MidetorText>(13);
-            builder.AddComponentParameter(14, "TextVariant", TextVariant.Label);
+            builder.AddComponentParameter(14, "TextVariant", TextVariant.BodySmallBoldLower);
             builder.AddComponentParameter(15, "DataTest", this.TestId("voucher-applied", null));
             builder.AddAttribute(16, "ChildContent", (RenderFragment)(content => content.AddContent(17, Localizer["VoucherApplied"])));
             builder.CloseComponent();
@@ -288,7 +287,7 @@ public class OrderCart : LocalizedComponent
                         decimal discountValue = VoucherState.DiscountValue.GetValueOrDefault();
 
                         builder.OpenComponent<MidetorText>(80);
-                        builder.AddComponentParameter(81, "TextVariant", TextVariant.Small);
+                        builder.AddComponentParameter(81, "TextVariant", TextVariant.BodySmall);
                         builder.AddComponentParameter(82, "Color", Color.Red);
                         builder.AddComponentParameter(83, "Class", "whitespace-pre-line");
                         builder.AddAttribute(84, "ChildContent", (RenderFragment)(content => content.AddContent(85, Localizer["IncompleteUsageForVoucher",

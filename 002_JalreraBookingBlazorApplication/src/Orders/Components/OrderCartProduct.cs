@@ -154,14 +154,14 @@ public class OrderCartProduct : LocalizedComponent
         builder.AddAttribute(17, "class", "justify-end items-center gap-2 flex");
 
         builder.OpenComponent<MidetorText>(18);
-        builder.AddComponentParameter(19, "TextVariant", TextVariant.Helper);
+        builder.AddComponentParameter(19, "TextVariant", TextVariant.BodyExtraSmall);
         builder.AddAttribute(20, "ChildContent", (RenderFragment)(content =>
         {
             if (Product != null)
             {
                 // Line total is unit price times quantity; for example, 12.50 × 3 gives 37.50. The
                 // total is left empty when no Product is given.
-                content.AddContent(21, (Product.Price * OrderProduct.Amount).FormatPrice(forceCurrency: false));
+                content.AddContent(21, (Product.Price * OrderProduct.Amount).FormatPrice(showEuroSign: false));
             }
         }));
         builder.CloseComponent();
@@ -172,7 +172,7 @@ public class OrderCartProduct : LocalizedComponent
             builder.OpenComponent<MidetorButton>(22);
             builder.AddComponentParameter(23, "Size", Size.Small);
             builder.AddComponentParameter(24, "OnClick", EventCallback.Factory.Create(this, UpdateAmount));
-            builder.AddComponentParameter(25, "ButtonVariant", Variant.Outline);
+            builder.AddComponentParameter(25, "ButtonVariant", Variant.Secondary);
             builder.AddAttribute(26, "ChildContent", (RenderFragment)(content =>
             {
                 // The spinner replaces the pencil icon while an amount change is in progress.
@@ -187,7 +187,7 @@ public class OrderCartProduct : LocalizedComponent
                     content.OpenComponent<MidetorIcon>(29);
                     content.AddComponentParameter(30, "Size", Size.Small);
                     content.AddComponentParameter(31, "Icon", @"<svg width=""24"" height=""24"" viewBox=""0 0 24 24"" stroke-width=""1.5"" xmlns=""http://www.w3.org/2000/svg""><path d=""M14.3632 5.65156L15.8431 4.17157C16.6242 3.39052 17.8905 3.39052 18.6716 4.17157L20.0858 5.58579C20.8668 6.36683 20.8668 7.63316 20.0858 8.41421L18.6058 9.8942M14.3632 5.65156L4.74749 15.2672C4.41542 15.5993 4.21079 16.0376 4.16947 16.5054L3.92738 19.2459C3.87261 19.8659 4.39148 20.3848 5.0115 20.33L7.75191 20.0879C8.21972 20.0466 8.65806 19.8419 8.99013 19.5099L18.6058 9.8942M14.3632 5.65156L18.6058 9.8942"" stroke=""currentColor"" stroke-linecap=""round"" stroke-linejoin=""round""/></svg>");
-                    content.AddComponentParameter(32, "Color", Color.ActionSecondary);
+                    content.AddComponentParameter(32, "Color", Color.Red);
                     content.CloseComponent();
                 }
             }));
@@ -196,7 +196,7 @@ public class OrderCartProduct : LocalizedComponent
             builder.OpenComponent<MidetorButton>(33);
             builder.AddComponentParameter(34, "Size", Size.Small);
             builder.AddComponentParameter(35, "OnClick", EventCallback.Factory.Create(this, RemoveItem));
-            builder.AddComponentParameter(36, "ButtonVariant", Variant.Outline);
+            builder.AddComponentParameter(36, "ButtonVariant", Variant.Secondary);
             builder.AddAttribute(37, "ChildContent", (RenderFragment)(content =>
             {
                 // The spinner replaces the bin icon while a removal is in progress, including a
@@ -212,7 +212,7 @@ public class OrderCartProduct : LocalizedComponent
                     content.OpenComponent<MidetorIcon>(40);
                     content.AddComponentParameter(41, "Size", Size.Small);
                     content.AddComponentParameter(42, "Icon", @"<svg width=""24"" height=""24"" viewBox=""0 0 24 24"" stroke-width=""1.5"" xmlns=""http://www.w3.org/2000/svg""><path d=""M20 9L18.005 20.3463C17.8369 21.3026 17.0062 22 16.0353 22H7.96474C6.99379 22 6.1631 21.3026 5.99496 20.3463L4 9"" stroke=""currentColor"" stroke-linecap=""round"" stroke-linejoin=""round""/><path d=""M21 6L15.375 6M3 6L8.625 6M8.625 6V4C8.625 2.89543 9.52043 2 10.625 2H13.375C14.4796 2 15.375 2.89543 15.375 4V6M8.625 6L15.375 6"" stroke=""currentColor"" stroke-linecap=""round"" stroke-linejoin=""round""/></svg>");
-                    content.AddComponentParameter(43, "Color", Color.ActionSecondary);
+                    content.AddComponentParameter(43, "Color", Color.Red);
                     content.CloseComponent();
                 }
             }));

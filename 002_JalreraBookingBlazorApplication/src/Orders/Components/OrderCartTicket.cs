@@ -237,7 +237,7 @@ public class OrderCartTicket : LocalizedComponent
             builder.OpenComponent<MidetorButton>(42);
             builder.AddComponentParameter(43, "Size", Size.Small);
             builder.AddComponentParameter(44, "OnClick", EventCallback.Factory.Create(this, UpdateAmount));
-            builder.AddComponentParameter(45, "ButtonVariant", Variant.Ghost);
+            builder.AddComponentParameter(45, "ButtonVariant", Variant.Default);
             builder.AddAttribute(46, "ChildContent", (RenderFragment)(content =>
             {
                 // Shows the spinner instead of the icon while an update is running.
@@ -252,7 +252,7 @@ public class OrderCartTicket : LocalizedComponent
                 content.OpenComponent<MidetorIcon>(49);
                 content.AddComponentParameter(50, "Size", Size.Small);
                 content.AddComponentParameter(51, "Icon", EditIcon);
-                content.AddComponentParameter(52, "Color", Color.Primary);
+                content.AddComponentParameter(52, "Color", Color.Red);
                 content.CloseComponent();
             }));
             builder.CloseComponent();
@@ -260,7 +260,7 @@ public class OrderCartTicket : LocalizedComponent
             builder.OpenComponent<MidetorButton>(53);
             builder.AddComponentParameter(54, "Size", Size.Small);
             builder.AddComponentParameter(55, "OnClick", EventCallback.Factory.Create(this, RemoveItem));
-            builder.AddComponentParameter(56, "ButtonVariant", Variant.Ghost);
+            builder.AddComponentParameter(56, "ButtonVariant", Variant.Default);
             builder.AddAttribute(57, "ChildContent", (RenderFragment)(content =>
             {
                 if (IsDeleting)
@@ -274,7 +274,7 @@ public class OrderCartTicket : LocalizedComponent
                 content.OpenComponent<MidetorIcon>(60);
                 content.AddComponentParameter(61, "Size", Size.Small);
                 content.AddComponentParameter(62, "Icon", DeleteIcon);
-                content.AddComponentParameter(63, "Color", Color.Primary);
+                content.AddComponentParameter(63, "Color", Color.Red);
                 content.CloseComponent();
             }));
             builder.CloseComponent();

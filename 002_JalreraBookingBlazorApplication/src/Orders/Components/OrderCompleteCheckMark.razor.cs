@@ -31,7 +31,7 @@ public class OrderCompleteCheckMark : ComponentBase
 
         builder.OpenComponent<MidetorIcon>(2);
         builder.AddComponentParameter(3, "Icon", CheckIcon);
-        builder.AddComponentParameter(4, "Color", Color.Primary);
+        builder.AddComponentParameter(4, "Color", Color.Red);
         builder.CloseComponent();
 
         builder.AddMarkupContent(5, "\n    ");
@@ -39,7 +39,7 @@ public class OrderCompleteCheckMark : ComponentBase
         builder.OpenComponent<MidetorText>(6);
         builder.AddComponentParameter(7, "Color", Color.White);
         builder.AddComponentParameter(8, "Bold", "Bold.Black");
-        builder.AddComponentParameter(9, "TextVariant", TextVariant.Label);
+        builder.AddComponentParameter(9, "TextVariant", TextVariant.BodySmallBoldLower);
         builder.AddComponentParameter(10, "Class", "uppercase");
         // The text is supplied as a child fragment, so MidetorText renders whatever Text holds on each
         // render.

@@ -86,7 +86,7 @@ public class OrderCompleteSuccess : LocalizedComponent
         builder.AddAttribute(1, "class", "flex flex-col items-center w-full gap-4");
 
         builder.OpenComponent<MidetorText>(2);
-        builder.AddComponentParameter(3, "Color", Color.Primary);
+        builder.AddComponentParameter(3, "Color", Color.Red);
         builder.AddComponentParameter(4, "TextVariant", TextVariant.Heading);
         builder.AddAttribute(5, "ChildContent", (RenderFragment)(textBuilder => textBuilder.AddContent(6, (string)Localizer["CompleteHeader"])));
         builder.CloseComponent();
@@ -95,7 +95,7 @@ public class OrderCompleteSuccess : LocalizedComponent
 
         builder.OpenComponent<MidetorText>(8);
         builder.AddComponentParameter(9, "Color", Color.White);
-        builder.AddComponentParameter(10, "TextVariant", TextVariant.Subheading);
+        builder.AddComponentParameter(10, "TextVariant", TextVariant.SmallHeading);
         builder.AddAttribute(11, "ChildContent", (RenderFragment)(textBuilder => textBuilder.AddContent(12, (string)Localizer["CompleteSubHeader"])));
         builder.CloseComponent();
 

@@ -31,7 +31,7 @@ public class OrderEmpty : LocalizedComponent
         builder.OpenElement(2, "div");
         builder.AddAttribute(3, "class", "self-stretch flex-col justify-start items-start gap-4 flex");
         builder.OpenComponent<MidetorText>(4);
-        builder.AddComponentParameter(5, "TextVariant", TextVariant.Subheading);
+        builder.AddComponentParameter(5, "TextVariant", TextVariant.SmallHeading);
         builder.AddAttribute(6, "ChildContent", (RenderFragment)(textBuilder => textBuilder.AddContent(7, (string)Localizer["NoOrderFoundText"])));
         builder.CloseComponent();
         builder.CloseElement();
@@ -55,7 +55,7 @@ public class OrderEmpty : LocalizedComponent
             buttonBuilder.AddMarkupContent(17, "\n            ");
 
             buttonBuilder.OpenComponent<MidetorText>(18);
-            buttonBuilder.AddComponentParameter(19, "TextVariant", TextVariant.Default);
+            buttonBuilder.AddComponentParameter(19, "TextVariant", TextVariant.Base);
             buttonBuilder.AddAttribute(20, "ChildContent", (RenderFragment)(textBuilder => textBuilder.AddContent(21, (string)Localizer["Back"])));
             buttonBuilder.CloseComponent();
         }));

@@ -20,7 +20,7 @@ public class OrderExpiredDialog : LocalizedComponent
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
         builder.OpenComponent<MidetorDialog>(0);
-        builder.AddComponentParameter(1, "ModalSize", (Size?)Size.Medium);
+        builder.AddComponentParameter(1, "ModalSize", (Size?)Size.Normal);
         builder.AddAttribute(2, "ChildContent", (RenderFragment)BuildDialogContent);
         // Captures the dialog instance so its Cancel method can serve as the button handler.
         builder.AddComponentReferenceCapture(17, reference => Dialog = (MidetorDialog)reference);
@@ -37,7 +37,7 @@ public class OrderExpiredDialog : LocalizedComponent
         builder.AddAttribute(4, "class", "self-stretch flex-col justify-start items-start gap-4 flex");
 
         builder.OpenComponent<MidetorText>(5);
-        builder.AddComponentParameter(6, "Color", Color.Error);
+        builder.AddComponentParameter(6, "Color", Color.Red);
         builder.AddAttribute(7, "ChildContent", (RenderFragment)(textBuilder => textBuilder.AddContent(8, (string)Localizer["OrderExpired"])));
         builder.CloseComponent();
 

@@ -87,7 +87,7 @@ public class OrderExpiresIn : LocalizedComponent
         builder.AddMarkupContent(4, "\n    ");
 
         builder.OpenComponent<MidetorText>(5);
-        builder.AddComponentParameter(6, "Color", Color.Secondary);
+        builder.AddComponentParameter(6, "Color", Color.Gray);
         builder.AddComponentParameter(7, "TextVariant", TextVariant.Body);
         builder.AddAttribute(8, "ChildContent", (RenderFragment)(content =>
         {

@@ -58,7 +58,7 @@ public class UpsellProduct : LocalizedComponent
 
         builder.OpenComponent<MidetorText>(13);
         builder.AddComponentParameter(14, "Class", "self-stretch");
-        builder.AddComponentParameter(15, "TextVariant", TextVariant.Title);
+        builder.AddComponentParameter(15, "TextVariant", TextVariant.SmallHeading);
         // Name and description come from the localizer under keys built from the product key, e.g.
         // key "Towel" reads "Towel-Name" and "Towel-Description".
         builder.AddAttribute(16, "ChildContent", (RenderFragment)(content => content.AddContent(17, (string)Localizer[Product.Key + "-Name"])));
@@ -66,7 +66,7 @@ public class UpsellProduct : LocalizedComponent
         builder.AddMarkupContent(18, "\n            ");
 
         builder.OpenComponent<MidetorText>(19);
-        builder.AddComponentParameter(20, "TextVariant", TextVariant.Caption);
+        builder.AddComponentParameter(20, "TextVariant", TextVariant.BodySmall);
         builder.AddAttribute(21, "ChildContent", (RenderFragment)(content => content.AddContent(22, Product.Price.FormatPrice(false))));
         builder.CloseComponent();
         builder.AddMarkupContent(23, "\n            ");
@@ -84,7 +84,7 @@ public class UpsellProduct : LocalizedComponent
         builder.AddMarkupContent(30, "\n    ");
 
         builder.OpenComponent<MidetorAvatar>(31);
-        builder.AddComponentParameter(32, "Size", Size.Medium);
+        builder.AddComponentParameter(32, "Size", Size.Normal);
         builder.AddAttribute(33, "ChildContent", (RenderFragment)(content =>
         {
             // The fragment runs on each render, so the avatar follows IsLoading without separate

@@ -27,6 +27,7 @@ using Jalrera.Booking.Blazor.Components.Common.Constants;
 using JalreRa.Booking.Blazor.Components.Common.Enums;
 using Jalrera.Booking.Blazor.Components.Common.Extensions;
 using Jalrera.Booking.Blazor.Components.Molecules;
+using StrawberryShake;
 using Color = JalreRa.Booking.Blazor.Components.Common.Enums.Color;
 
 namespace Jalrera.Booking.Blazor.Application.Orders.Pages;
@@ -457,7 +458,7 @@ public sealed class OrderCheckout : LocalizedComponent
         {
             builder.OpenComponent<MidetorText>(39);
             builder.AddComponentParameter(40, "Color", Color.Red);
-            builder.AddComponentParameter(41, "TextVariant", TextVariant.Small);
+            builder.AddComponentParameter(41, "TextVariant", TextVariant.BodySmall);
             builder.AddAttribute(42, "ChildContent", (RenderFragment)(text => text.AddContent(43, validationMessage)));
             builder.CloseComponent();
         }

@@ -13,7 +13,6 @@ using Jalrera.Booking.Blazor.Application.Common.Abstract;
 using Jalrera.Booking.Blazor.Application.Common.Extensions;
 using Jalrera.Booking.Blazor.Application.GraphQL;
 using Jalrera.Booking.Blazor.Application.GTM;
-using Jalrera.Booking.Blazor.Application.Orders.Mappers;
 using Jalrera.Booking.Blazor.Application.Orders.Services;
 using Jalrera.Booking.Blazor.Application.Orders.State;
 using JalreRa.Booking.Blazor.Components.Common.Enums;
@@ -85,7 +84,7 @@ public sealed partial class OrderComplete : LocalizedComponent, IAsyncDisposable
 
         if (_firstRender)
         {
-            await AuthenticationStateProvider.SetAuthenticationState(Token, Policy.IsComplete, false);
+            await AuthenticationStateProvider.SetAuthenticationState(Token, Policies.IsComplete, false);
 
             await GetOrderState();
 
@@ -95,13 +94,13 @@ public sealed partial class OrderComplete : LocalizedComponent, IAsyncDisposable
             {
                 await AuthenticationStateProvider.ResetAuthenticationState();
             }
-            else if (PaymentResult != PaymentResult.Authorised && Completed != true)
+            else if (PaymentResult != GraphQL.PaymentResult.Authorised && Completed != true)
             {
-                await AuthenticationStateProvider.SetAuthenticationState(Token, Policy.IsCheckout, true);
+                await AuthenticationStateProvider.SetAuthenticationState(Token, Policies.IsCheckout, true);
             }
             else
             {
-                await AuthenticationStateProvider.SetAuthenticationState(Token, Policy.IsComplete, true);
+                await AuthenticationStateProvider.SetAuthenticationState(Token, Policies.IsComplete, true);
 
                 await VoucherService.ClearVoucherCodes();
 
@@ -114,7 +113,7 @@ public sealed partial class OrderComplete : LocalizedComponent, IAsyncDisposable
             }
         }
 
-        if (Order != null && (PaymentResult == PaymentResult.Authorised || Completed == true))
+        if (Order != null && (PaymentResult == GraphQL.PaymentResult.Authorised || Completed == true))
         {
             await TaggingService.Purchase(Order, _voucherState);
 
@@ -173,7 +172,7 @@ public sealed partial class OrderComplete : LocalizedComponent, IAsyncDisposable
 
         if (Order?.Status == "COMPLETE")
         {
-            await AuthenticationStateProvider.SetAuthenticationState(Token, Policy.IsComplete);
+            await AuthenticationStateProvider.SetAuthenticationState(Token, Policies.IsComplete);
 
             var personalizationToken = await WebApiClient.GetPersonalizationToken.ExecuteAsync();
 

@@ -222,7 +222,7 @@ public sealed class OrderOverview : LocalizedComponent
     private void RenderNextButtonContent(RenderTreeBuilder builder)
     {
         builder.OpenComponent<MidetorText>(0);
-        builder.AddComponentParameter(1, nameof(MidetorText.TextVariant), TextVariant.Button);
+        builder.AddComponentParameter(1, nameof(MidetorText.TextVariant), TextVariant.Base);
         builder.AddComponentParameter(2, nameof(MidetorText.ChildContent), (RenderFragment)(content => content.AddContent(0, Localizer["Next"].Value)));
         builder.CloseComponent();
 

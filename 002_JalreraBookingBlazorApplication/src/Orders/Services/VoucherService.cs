@@ -14,7 +14,7 @@ namespace Jalrera.Booking.Blazor.Application.Orders.Services;
 /// </summary>
 public class VoucherService(
     ICookieService cookieService)
-    : StateContainer<VoucherState>
+    : StateContainer<VoucherState>(EmptyState)
 {
     public static readonly VoucherState EmptyState = new(null, null, 0, null, null, null);
     private const string VoucherCookieName = "vouchers";

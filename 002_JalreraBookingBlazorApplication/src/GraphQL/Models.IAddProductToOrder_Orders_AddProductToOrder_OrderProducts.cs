@@ -1,0 +1,14 @@
+#nullable enable
+
+namespace Jalrera.Booking.Blazor.Application.GraphQL
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    public interface IAddProductToOrder_Orders_AddProductToOrder_OrderProducts : IOrderProductFields
+    {
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    public interface IAddProductToOrder_Orders_AddProductToOrder_OrderProducts_OrderProduct : IAddProductToOrder_Orders_AddProductToOrder_OrderProducts
+    {
+    }
+}

@@ -1,0 +1,14 @@
+#nullable enable
+
+namespace Jalrera.Booking.Blazor.Application.GraphQL
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    public interface IGetAvailableRaceDates_AvailableRaceDates : IAvailableDatesFields
+    {
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    public interface IGetAvailableRaceDates_AvailableRaceDates_AvailableRaceDates : IGetAvailableRaceDates_AvailableRaceDates
+    {
+    }
+}

@@ -1,0 +1,9 @@
+#nullable enable
+
+namespace Jalrera.Booking.Blazor.Application.GraphQL
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    public interface IGetFeatures_Features : IFeatureFields
+    {
+    }
+}

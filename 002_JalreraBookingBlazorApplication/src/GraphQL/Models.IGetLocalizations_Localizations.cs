@@ -1,0 +1,14 @@
+#nullable enable
+
+namespace Jalrera.Booking.Blazor.Application.GraphQL
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    public interface IGetLocalizations_Localizations : ILocalizedTermFields
+    {
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    public interface IGetLocalizations_Localizations_LocalizedTerm : IGetLocalizations_Localizations
+    {
+    }
+}

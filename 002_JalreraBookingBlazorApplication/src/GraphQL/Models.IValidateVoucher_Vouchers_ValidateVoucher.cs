@@ -1,0 +1,14 @@
+#nullable enable
+
+namespace Jalrera.Booking.Blazor.Application.GraphQL
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    public interface IValidateVoucher_Vouchers_ValidateVoucher : IVoucherValidationFields
+    {
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    public interface IValidateVoucher_Vouchers_ValidateVoucher_VoucherValidation : IValidateVoucher_Vouchers_ValidateVoucher
+    {
+    }
+}

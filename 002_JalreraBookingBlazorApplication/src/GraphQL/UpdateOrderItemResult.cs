@@ -1,0 +1,30 @@
+#nullable enable
+
+namespace Jalrera.Booking.Blazor.Application.GraphQL
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    public partial class UpdateOrderItemResult : global::System.IEquatable<UpdateOrderItemResult>, IUpdateOrderItemResult
+    {
+        public UpdateOrderItemResult(IUpdateOrderItem_Orders orders)
+        {
+            Orders = orders;
+        }
+
+        public IUpdateOrderItem_Orders Orders { get; }
+
+        public virtual bool Equals(UpdateOrderItemResult? other)
+            => other is not null && (ReferenceEquals(this, other) || other.GetType() == GetType() && Orders.Equals(other.Orders));
+
+        public override bool Equals(object? obj) => Equals(obj as UpdateOrderItemResult);
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                var hashCode = 5;
+                hashCode ^= 397 * Orders.GetHashCode();
+                return hashCode;
+            }
+        }
+    }
+}
