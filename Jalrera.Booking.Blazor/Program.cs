@@ -1,6 +1,4 @@
-using Blazored.Toast;
 using Jalrera.Booking.Blazor;
-using Jalrera.Booking.Blazor.Components;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.AspNetCore.Components.WebAssembly.Hosting;
 
@@ -8,7 +6,6 @@ var builder = WebAssemblyHostBuilder.CreateDefault(args);
 builder.RootComponents.Add<App>("#app");
 builder.RootComponents.Add<HeadOutlet>("head::after");
 
-builder.Services.AddComponentServices();
-builder.Services.AddBlazoredToast();
+builder.Services.AddBookingSite(builder.Configuration);
 
 await builder.Build().RunAsync();
