@@ -14,6 +14,7 @@ public class MidetorText : ValnovexComponentBase
     [Parameter] public RenderFragment ChildContent { get; set; }
     [Parameter] public Color Color { get; set; }
 	[Parameter] public TextVariant TextVariant { get; set; }
+	[Parameter] public Bold Bold { get; set; }
 
 	protected override void BuildRenderTree(RenderTreeBuilder builder)
 	{
@@ -33,6 +34,7 @@ public class MidetorText : ValnovexComponentBase
 
         // Appended after the variant classes, adding to whatever AdditionalClasses already held.
         AdditionalClasses += ColorExtensions.GetTextClass(Color);
+        AdditionalClasses += Bold.GetClass();
 	}
    
 

@@ -102,7 +102,7 @@ public class TaggingService
         var price = ticketCount * pricePerTicket;
 
         var voucherState = await _voucherService.GetVoucherState();
-        var item = new AnalyticsListItem(experience, location, 0, pricePerTicket, ticketCount, race, voucherState);
+        var item = new AnalyticsListItem(experience, location, 0, price, ticketCount, race, voucherState);
 
         await _googleTagManager.PushAsync(new EmptyEcommerce());
         await _googleTagManager.PushAsync(new AddToCartEvent(price, item));

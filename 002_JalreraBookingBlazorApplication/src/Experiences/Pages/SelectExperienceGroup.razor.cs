@@ -79,7 +79,7 @@ public partial class SelectExperienceGroup : LocalizedComponent
     {
         _componentStateSubscription = State.RegisterOnPersisting(PersistExperiencesAsync, RenderMode.InteractiveAuto);
 
-        if (State.TryTakeFromJson<List<IExperienceFields>>(nameof(_experienceGroups), out var restored) &&
+        if (State.TryTakeFromJson<List<IExperienceFields>>(nameof(_experiences), out var restored) &&
             restored != null)
         {
             Logger.LogInformation("Received existing experience");

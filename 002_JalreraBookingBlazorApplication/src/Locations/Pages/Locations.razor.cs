@@ -172,7 +172,7 @@ public sealed partial class Locations : LocalizedComponent
             // When exactly one location remains, the visitor is sent there directly.
             if (LocationOptions?.Length == 1)
             {
-                await LocationService.GoToLocation(LocationOptions[0], Modal, @ExperiencesParameter);
+                await LocationService.GoToLocation(LocationOptions[0], Modal, FilterExperiences);
             }
         }
         

@@ -38,7 +38,7 @@ public class OrderCompleteCheckMark : ComponentBase
 
         builder.OpenComponent<MidetorText>(6);
         builder.AddComponentParameter(7, "Color", Color.White);
-        builder.AddComponentParameter(8, "Bold", "Bold.Black");
+        builder.AddComponentParameter(8, "Bold", Bold.Black);
         builder.AddComponentParameter(9, "TextVariant", TextVariant.BodySmallBoldLower);
         builder.AddComponentParameter(10, "Class", "uppercase");
         // The text is supplied as a child fragment, so MidetorText renders whatever Text holds on each
