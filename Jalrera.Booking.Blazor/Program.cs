@@ -1,4 +1,5 @@
 using Jalrera.Booking.Blazor;
+using Jalrera.Booking.Blazor.Application.Localization.Services;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.AspNetCore.Components.WebAssembly.Hosting;
 
@@ -8,4 +9,7 @@ builder.RootComponents.Add<HeadOutlet>("head::after");
 
 builder.Services.AddBookingSite(builder.Configuration);
 
-await builder.Build().RunAsync();
+var host = builder.Build();
+// The language and its translations are loaded once, before the first page renders.
+await host.Services.GetRequiredService<LocalizationStateProvider>().InitializeLocalizationState();
+await host.RunAsync();

@@ -42,11 +42,6 @@ public class CascadingLocalizationState : ComponentBase, IDisposable
         LocalizationStateProvider.LocalizationStateChanged += OnLocalizationStateChanged;
     }
 
-    /// <summary>
-    /// Starts the localization once, when the tree under this component starts.
-    /// </summary>
-    protected override Task OnInitializedAsync() => LocalizationStateProvider.InitializeLocalizationState();
-
     private void OnLocalizationStateChanged(LocalizationState newLocalizationState)
     {
         // The event can fire off the renderer's context, so the state is set and the re-render
