@@ -91,6 +91,8 @@ public sealed partial class Locations : LocalizedComponent
             NavigationManager.Uri.Contains("/vouchers"))
         {
             await AddVoucher();
+            // Not an event handler, so nothing else re-renders the voucher banner.
+            StateHasChanged();
         }
     }
 
