@@ -91,11 +91,10 @@ public sealed class OrderOverview : LocalizedComponent
         // Only fetched when no persisted order was restored.
         Order ??= await OrderService.GetCurrentOrder(false, true);
 
-        // int.Parse throws FormatException when no location matches the order's seller, since the
-        // lookup then yields an empty string.
-        var locationId = int.Parse(
-            Array.Find(await CurrentAppState.GetLocations(false) ?? Array.Empty<ILocationFields>(), x => x.SellerId == Order?.SellerId)?.Id ??
-            string.Empty);
+        // With no order, or no location that matches the order's seller, the location id stays 0.
+        int.TryParse(
+            Array.Find(await CurrentAppState.GetLocations(false) ?? Array.Empty<ILocationFields>(), x => x.SellerId == Order?.SellerId)?.Id,
+            out var locationId);
         
         // The first ticket's experience narrows the product query; with no tickets it stays null.
         var experienceId = Order?.Tickets?.FirstOrDefault()?.Experience?.Id;
