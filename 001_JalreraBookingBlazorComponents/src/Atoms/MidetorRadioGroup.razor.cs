@@ -65,7 +65,7 @@ public partial class MidetorRadioGroup<T> : ValnovexComponentBase
         foreach (var option in Options)
         {
             builder.OpenElement(13, "label");
-            builder.AddAttribute(14, "class", "inline-flex items-center gap-2");
+            builder.AddAttribute(14, "class", "inline-flex items-center gap-2 text-white");
             builder.OpenComponent<InputRadio<T>>(15);
             builder.AddComponentParameter(16, "Value", option.Key);
             builder.AddComponentParameter(17, "disabled", Disabled);
