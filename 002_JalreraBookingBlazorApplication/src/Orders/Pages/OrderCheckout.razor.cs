@@ -113,9 +113,9 @@ public sealed class OrderCheckout : LocalizedComponent
 
         var locations = await CurrentAppState.GetLocations(false);
         // The venue location is matched to the order by seller id, and its id selects the products
-        // shown in the cart.
+        // shown in the cart; with no order, or no location that matches, the location id stays 0.
         var location = Array.Find(locations ?? [], x => x.SellerId == Order?.SellerId);
-        var locationId = int.Parse(location?.Id ?? string.Empty);
+        int.TryParse(location?.Id, out var locationId);
 
         // Products are fetched only once per component instance.
         if (ProductsResult is null)
