@@ -4,6 +4,8 @@ using Jalrera.Booking.Blazor.Application;
 using Jalrera.Booking.Blazor.Application.Authentication;
 using Jalrera.Booking.Blazor.Application.Common;
 using Jalrera.Booking.Blazor.Application.Common.Handlers;
+using Jalrera.Booking.Blazor.Application.Localization.Services;
+using Jalrera.Booking.Blazor.Application.Orders.Services;
 using Jalrera.Booking.Blazor.Authentication;
 using Jalrera.Booking.Blazor.Components;
 using Jalrera.Booking.Blazor.Services;
@@ -33,5 +35,15 @@ public static class BookingSite
         return services.AddHttpClient("WebApiClient", client => client.BaseAddress = new Uri(configuration["WebApiUrl"]!))
             .AddHttpMessageHandler<AccessTokenHandler>()
             .AddHttpMessageHandler<ErrorToastHandler>();
+    }
+
+    /// <summary>
+    /// Runs once before the first page renders: the language and its translations, then the
+    /// visitor's current order (the server is asked only when a token is kept).
+    /// </summary>
+    public static async Task StartBookingSite(this IServiceProvider services)
+    {
+        await services.GetRequiredService<LocalizationStateProvider>().InitializeLocalizationState();
+        await services.GetRequiredService<OrderService>().GetCurrentOrder();
     }
 }

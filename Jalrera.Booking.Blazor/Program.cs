@@ -1,5 +1,4 @@
 using Jalrera.Booking.Blazor;
-using Jalrera.Booking.Blazor.Application.Localization.Services;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.AspNetCore.Components.WebAssembly.Hosting;
 
@@ -10,6 +9,5 @@ builder.RootComponents.Add<HeadOutlet>("head::after");
 builder.Services.AddBookingSite(builder.Configuration);
 
 var host = builder.Build();
-// The language and its translations are loaded once, before the first page renders.
-await host.Services.GetRequiredService<LocalizationStateProvider>().InitializeLocalizationState();
+await host.Services.StartBookingSite();
 await host.RunAsync();

@@ -66,10 +66,10 @@ public abstract class Site : BunitContext
 
     protected T Get<T>() where T : notnull => Services.GetRequiredService<T>();
 
-    /// <summary>Starts the localization as Program.cs does, then renders the start's App at the url.</summary>
+    /// <summary>Starts the site as Program.cs does, then renders the start's App at the url.</summary>
     protected async Task<IRenderedComponent<App>> Open(string url)
     {
-        await Get<LocalizationStateProvider>().InitializeLocalizationState();
+        await Services.StartBookingSite();
         Nav.NavigateTo(url);
         return Render<App>();
     }

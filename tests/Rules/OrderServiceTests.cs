@@ -19,6 +19,28 @@ public class OrderServiceTests : Site
         Assert.Null(Token);
         Assert.Null((await Get<AuthenticationStateProvider>().GetAuthenticationStateAsync()).User.Identity);
     }
+
+    [Fact]
+    public async Task AReloadStartsWithTheKeptOrderSoTheBadgeAndTheVenueSwitchKnowIt()
+    {
+        await Book(1);
+        using var reloaded = new OrderServiceTests();
+        foreach (var cookie in Cookies) reloaded.Cookies[cookie.Key] = cookie.Value;
+        var cut = await reloaded.Open("/");
+        Wait(cut, () => Assert.Equal("1", cut.Find(".bg-orange-500").TextContent.Trim()));
+        Do(cut, "[data-test=LocationOption__option__Racing_Arena_Rotterdam]", e => e.Click());
+        Wait(cut, () => Assert.Contains("Switch venue?", cut.Markup));
+    }
+
+    [Fact]
+    public async Task TheCheckoutWithoutAnOrderShowsTheEmptyOrder()
+    {
+        var cut = await Open("/order/checkout");
+        Wait(cut, () => Assert.Contains("You have no order yet", cut.Markup));
+        Do(cut, "button", e => e.Click(), "Back");
+        Find(cut, "[data-test^=LocationOption__option__]");
+        Assert.False(Renderer.UnhandledException.IsCompleted);
+    }
 }
 
 /// <summary>Against a server whose orders expire at once; the service looks every 10 seconds.</summary>
