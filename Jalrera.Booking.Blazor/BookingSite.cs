@@ -39,11 +39,13 @@ public static class BookingSite
 
     /// <summary>
     /// Runs once before the first page renders: the language and its translations, then the
-    /// visitor's current order (the server is asked only when a token is kept).
+    /// visitor's current order (the server is asked only when a token is kept). The order service
+    /// comes first, so it sees the kept token being read and starts its expiry timer.
     /// </summary>
     public static async Task StartBookingSite(this IServiceProvider services)
     {
+        var orders = services.GetRequiredService<OrderService>();
         await services.GetRequiredService<LocalizationStateProvider>().InitializeLocalizationState();
-        await services.GetRequiredService<OrderService>().GetCurrentOrder();
+        await orders.GetCurrentOrder();
     }
 }

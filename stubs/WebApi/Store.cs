@@ -344,7 +344,7 @@ public class Store
             order = new Order
             {
                 Id = ++_sequence, Location = location, SellerId = location.SellerId,
-                ExpiresAt = DateTimeOffset.FromUnixTimeSeconds(Now.ToUnixTimeSeconds()).AddMinutes(_config.GetValue("OrderMinutes", 15))
+                ExpiresAt = DateTimeOffset.FromUnixTimeSeconds(Now.ToUnixTimeSeconds()).AddMinutes(_config.GetValue("OrderMinutes", 15.0))
             };
             _orders[order.Id] = order;
         }

@@ -43,11 +43,11 @@ public class OrderServiceTests : Site
     }
 }
 
-/// <summary>Against a server whose orders expire at once; the service looks every 10 seconds.</summary>
+/// <summary>Against a server whose orders expire within 9 seconds, before the service's first look at 10 seconds.</summary>
 public class OrderExpiryTests() : Site(Expiring)
 {
     private static readonly WebApplicationFactory<Program> Expiring = Started(new WebApplicationFactory<Program>()
-        .WithWebHostBuilder(b => b.ConfigureAppConfiguration((_, c) => c.AddInMemoryCollection([new("OrderMinutes", "0")]))));
+        .WithWebHostBuilder(b => b.ConfigureAppConfiguration((_, c) => c.AddInMemoryCollection([new("OrderMinutes", "0.15")]))));
 
     [Fact]
     public async Task AnExpiredOrderShowsTheExpiredDialogAndDropsTheToken()
@@ -57,5 +57,15 @@ public class OrderExpiryTests() : Site(Expiring)
         Find(cut, "[data-test=OrderOverview__next]");
         Wait(cut, () => Assert.Contains("Your order has expired.", cut.Markup));
         Wait(cut, () => Assert.Null(Token));
+    }
+
+    [Fact]
+    public async Task AnOrderKeptOverAReloadStillExpires()
+    {
+        await Book(1);
+        using var reloaded = new OrderExpiryTests();
+        foreach (var cookie in Cookies) reloaded.Cookies[cookie.Key] = cookie.Value;
+        var cut = await reloaded.Open("/order/overview");
+        Wait(cut, () => Assert.Contains("Your order has expired.", cut.Markup));
     }
 }
