@@ -37,7 +37,7 @@ public abstract class Site : BunitContext
         Services.RemoveAll<IAuthorizationService>();
         Services.RemoveAll<IAuthorizationPolicyProvider>();
         Services.AddBookingSite(config);
-        Services.AddHttpClient("WebApiClient").ConfigurePrimaryHttpMessageHandler(() => Server.Server.CreateHandler());
+        Services.AddHttpClient("WebApiClient").ConfigurePrimaryHttpMessageHandler(() => new AfterQueuedWork(Server.Server.CreateHandler()));
         Persisted = AddBunitPersistentComponentState();
         JSInterop.AddInvocationHandler(new Js<string?>("cookies.read", i => Cookies.GetValueOrDefault((string)i.Arguments[0]!)));
         JSInterop.AddInvocationHandler(new Js<IJSVoidResult>("cookies.", i =>
@@ -48,7 +48,7 @@ public abstract class Site : BunitContext
         }, true));
         foreach (var name in new[] { "dataLayer.push", "methods.createPaymentWidget", "open", "window.open" })
             JSInterop.SetupVoid(name, _ => true).SetVoidResult();
-        Services.AddSingleton<IJSRuntime>(new OneCallAtATime(JSInterop.JSRuntime, _gate));
+        Services.AddSingleton<IJSRuntime>(new OneCallAtATime(JSInterop.JSRuntime, _gate, () => Renderer.Dispatcher));
     }
 
     // The tests block threads while they wait; the app's Task.Run work must not queue behind them (in the browser
@@ -96,9 +96,19 @@ public abstract class Site : BunitContext
 
     /// <summary>
     /// Books tickets at Amsterdam, a week after the first open day, through the services the experience page
-    /// uses; the race is picked at random, so tests that book at the same time seldom want the same seats.
+    /// uses. The tests of the run book one at a time, so the race chosen from those listed with enough free seats
+    /// still has them when its tickets are added: no other test can run it out of seats in between.
     /// </summary>
     protected async Task Book(int tickets, string experienceId = "1")
+    {
+        await Booking.WaitAsync();
+        try { await BookNow(tickets, experienceId); }
+        finally { Booking.Release(); }
+    }
+
+    private static readonly SemaphoreSlim Booking = new(1);
+
+    private async Task BookNow(int tickets, string experienceId)
     {
         var voucher = await Get<VoucherService>().GetVoucherState();
         var dates = await Get<IWebApiClient>().GetAvailableRaceDates.ExecuteAsync(new()
@@ -140,17 +150,31 @@ public abstract class Site : BunitContext
 
     private readonly Lock _gate = new();
 
-    /// <summary>bUnit's JSInterop records calls unguarded, and the app calls JS from Task.Run work too: one call at a time.</summary>
-    private sealed class OneCallAtATime(IJSRuntime js, Lock gate) : IJSRuntime
+    /// <summary>
+    /// bUnit's JSInterop records calls unguarded, and the app calls JS from Task.Run work too: one call at a time, on
+    /// the renderer's dispatcher. So, as on the browser's one thread, a call from the app's queued work waits until
+    /// the code that queued it reaches an await: the cookie that code writes first is the one the work reads.
+    /// </summary>
+    private sealed class OneCallAtATime(IJSRuntime js, Lock gate, Func<Dispatcher> dispatcher) : IJSRuntime
     {
         public ValueTask<TValue> InvokeAsync<TValue>(string identifier, object?[]? args)
-        {
-            lock (gate) return js.InvokeAsync<TValue>(identifier, args);
-        }
+            => new(dispatcher().InvokeAsync(() => { lock (gate) return js.InvokeAsync<TValue>(identifier, args).AsTask(); }));
 
         public ValueTask<TValue> InvokeAsync<TValue>(string identifier, CancellationToken cancellationToken, object?[]? args)
+            => new(dispatcher().InvokeAsync(() => { lock (gate) return js.InvokeAsync<TValue>(identifier, cancellationToken, args).AsTask(); }));
+    }
+
+    /// <summary>
+    /// The in-process server answers at once, where the browser's fetch first lets the app's queued Task.Run work
+    /// run, such as the order service's reaction to the state its token handler read for this very request: the
+    /// request goes on only when the thread pool has taken up the work queued before it.
+    /// </summary>
+    private sealed class AfterQueuedWork(HttpMessageHandler server) : DelegatingHandler(server)
+    {
+        protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
         {
-            lock (gate) return js.InvokeAsync<TValue>(identifier, cancellationToken, args);
+            await Task.Factory.StartNew(() => { }, cancellationToken, TaskCreationOptions.PreferFairness, TaskScheduler.Default);
+            return await base.SendAsync(request, cancellationToken);
         }
     }
 
