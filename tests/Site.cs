@@ -158,7 +158,7 @@ public abstract class Site : BunitContext
     private sealed class OneCallAtATime(IJSRuntime js, Lock gate, Func<Dispatcher> dispatcher) : IJSRuntime
     {
         public ValueTask<TValue> InvokeAsync<TValue>(string identifier, object?[]? args)
-            => new(dispatcher().InvokeAsync(() => { lock (gate) return js.InvokeAsync<TValue>(identifier, args).AsTask(); }));
+            => InvokeAsync<TValue>(identifier, CancellationToken.None, args);
 
         public ValueTask<TValue> InvokeAsync<TValue>(string identifier, CancellationToken cancellationToken, object?[]? args)
             => new(dispatcher().InvokeAsync(() => { lock (gate) return js.InvokeAsync<TValue>(identifier, cancellationToken, args).AsTask(); }));
