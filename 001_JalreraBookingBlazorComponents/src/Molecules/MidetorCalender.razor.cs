@@ -133,7 +133,16 @@ public class MidetorCalender : ValnovexComponentBase
 
         // Dates are matched by exact DateTime equality in Contains, so the callback must return
         // midnight values that line up with the grid days.
-        SelectableDates = await GetAvailableDatesForMonth(ViewingMonth);
+        var requestedMonth = ViewingMonth;
+        var dates = await GetAvailableDatesForMonth(requestedMonth);
+
+        // A later navigation owns the view now; its own load sets the dates and loading state.
+        if (requestedMonth != ViewingMonth)
+        {
+            return;
+        }
+
+        SelectableDates = dates;
 
         IsLoading = false;
         await InvokeAsync(StateHasChanged);
