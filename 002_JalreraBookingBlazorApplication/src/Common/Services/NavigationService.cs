@@ -88,7 +88,7 @@ public class NavigationService
         if (assignedGroups.Where(x => x.Visible).Count() == 1 || assignedGroups.Count == 1)
         {
             return !goBack
-                ? Routes.Experience.GetSelect(locationId, assignedGroups[0].Id)
+                ? Routes.Experience.GetSelect(locationId, (assignedGroups.FirstOrDefault(x => x.Visible) ?? assignedGroups[0]).Id)
                 : "/";
         }
 
