@@ -6,7 +6,7 @@ namespace Jalrera.Booking.Blazor.Application.Experiences.Components;
 public partial class ExperienceCarousel : LocalizedComponent
 {
     /// <summary>
-    /// Keyed by URL, so a duplicate image URL, or an image equal to the video URL, makes Add throw.
+    /// Keyed by URL, so a duplicate image URL, or an image equal to the video URL, is kept only once.
     /// </summary>
     private Dictionary<string, string> _contentItems = new();
 
@@ -40,7 +40,7 @@ public partial class ExperienceCarousel : LocalizedComponent
         {
             foreach (var image in AtmosphereImages)
             {
-                _contentItems.Add(image, "Image");
+                _contentItems.TryAdd(image, "Image");
             }
         }
     }
