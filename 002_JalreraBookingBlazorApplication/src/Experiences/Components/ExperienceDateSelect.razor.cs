@@ -128,10 +128,13 @@ public sealed partial class ExperienceDateSelect : LocalizedComponent, IDisposab
         // IncludeFirstAvailableDate false, so the server is asked for it until one is returned.
         _firstAvailableDate ??= availableRaceDatesResult.Data?.AvailableRaceDates.FirstAvailableDate?.DateTime;
 
-        // Data is dereferenced with ! here, unlike the null-tolerant reads above; each fetched
-        // month overwrites the calendar's min and max bounds with the latest response.
-        _minDate = availableRaceDatesResult.Data!.AvailableRaceDates.MinDate.DateTime;
-        _maxDate = availableRaceDatesResult.Data.AvailableRaceDates.MaxDate.DateTime;
+        // A response without data keeps the current bounds; each fetched month with data
+        // overwrites the calendar's min and max bounds with the latest response.
+        if (availableRaceDatesResult.Data != null)
+        {
+            _minDate = availableRaceDatesResult.Data.AvailableRaceDates.MinDate.DateTime;
+            _maxDate = availableRaceDatesResult.Data.AvailableRaceDates.MaxDate.DateTime;
+        }
             
         // The calendar reads the first available date and bounds from fields, so a re-render is
         // needed after they change.
