@@ -58,6 +58,6 @@ public class GetCurrentOrder_CurrentOrder_OrderProducts_OrderProductFromOrderPro
         => !entityId.HasValue
             ? null
             : entityId.Value.Name.Equals("Product", global::System.StringComparison.Ordinal)
-                ? _addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException(), (global::StrawberryShake.IEntityStoreSnapshot?)null)
+                ? _addProductToOrder_Orders_AddProductToOrder_OrderProducts_Product_ProductFromProductEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ProductEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException(), snapshot)
                 : throw new global::System.NotSupportedException();
 }
