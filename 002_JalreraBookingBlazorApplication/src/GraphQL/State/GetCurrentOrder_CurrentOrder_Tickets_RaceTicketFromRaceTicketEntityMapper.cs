@@ -78,7 +78,7 @@ public class GetCurrentOrder_CurrentOrder_Tickets_RaceTicketFromRaceTicketEntity
         => !entityId.HasValue
             ? null
             : entityId.Value.Name.Equals("Race", global::System.StringComparison.Ordinal)
-                ? _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException(), (global::StrawberryShake.IEntityStoreSnapshot?)null)
+                ? _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_RaceFromRaceEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.RaceEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException(), snapshot)
                 : throw new global::System.NotSupportedException();
     /// <summary>
     /// Follows the same rules as the race lookup, applied to "Circuit" ids. Nothing in this class
@@ -90,7 +90,7 @@ public class GetCurrentOrder_CurrentOrder_Tickets_RaceTicketFromRaceTicketEntity
         => !entityId.HasValue
             ? null
             : entityId.Value.Name.Equals("Circuit", global::System.StringComparison.Ordinal)
-                ? _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException(), (global::StrawberryShake.IEntityStoreSnapshot?)null)
+                ? _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException(), snapshot)
                 : throw new global::System.NotSupportedException();
     /// <summary>
     /// A null list gives null rather than an empty list, so callers can tell an absent field from a
@@ -153,7 +153,7 @@ public class GetCurrentOrder_CurrentOrder_Tickets_RaceTicketFromRaceTicketEntity
         => !entityId.HasValue
             ? null
             : entityId.Value.Name.Equals("Experience", global::System.StringComparison.Ordinal)
-                ? _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException(), (global::StrawberryShake.IEntityStoreSnapshot?)null)
+                ? _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_ExperienceFromExperienceEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException(), snapshot)
                 : throw new global::System.NotSupportedException();
     /// <summary>
     /// The icon and group list helpers below are not called from Map in this class. Unlike the race
@@ -262,6 +262,6 @@ public class GetCurrentOrder_CurrentOrder_Tickets_RaceTicketFromRaceTicketEntity
 
     private global::Jalrera.Booking.Blazor.Application.GraphQL.IAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups MapNonNullableIAddProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups(global::StrawberryShake.EntityId entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         => entityId.Name.Equals("ExperienceGroup", global::System.StringComparison.Ordinal)
-                ? _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity>(entityId) ?? throw new global::StrawberryShake.GraphQLClientException(), (global::StrawberryShake.IEntityStoreSnapshot?)null)
+                ? _addProductToOrder_Orders_AddProductToOrder_Tickets_Experience_Groups_ExperienceGroupFromExperienceGroupEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.ExperienceGroupEntity>(entityId) ?? throw new global::StrawberryShake.GraphQLClientException(), snapshot)
                 : throw new global::System.NotSupportedException();
 }
