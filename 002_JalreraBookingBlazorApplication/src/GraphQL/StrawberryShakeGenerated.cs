@@ -479,9 +479,9 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL
             // Nullable strings, nullable flags and the expiry are each compared so that a missing
             // value matches only a missing value.
             if ((Status is null && other.Status is null || Status is not null && Status.Equals(other.Status))
-                && FirstName.Equals(other.FirstName)
-                && LastName.Equals(other.LastName)
-                && Email.Equals(other.Email)
+                && (FirstName is null && other.FirstName is null || FirstName is not null && FirstName.Equals(other.FirstName))
+                && (LastName is null && other.LastName is null || LastName is not null && LastName.Equals(other.LastName))
+                && (Email is null && other.Email is null || Email is not null && Email.Equals(other.Email))
                 && (Company is null && other.Company is null ||
                     Company is not null && Company.Equals(other.Company))
                 && (Phone is null && other.Phone is null || Phone is not null && Phone.Equals(other.Phone))
@@ -553,11 +553,11 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL
                     hashCode ^= 397 * Status.GetHashCode();
                 }
 
-                hashCode ^= 397 * FirstName.GetHashCode();
+                hashCode ^= 397 * (FirstName?.GetHashCode() ?? 0);
 
-                hashCode ^= 397 * LastName.GetHashCode();
+                hashCode ^= 397 * (LastName?.GetHashCode() ?? 0);
 
-                hashCode ^= 397 * Email.GetHashCode();
+                hashCode ^= 397 * (Email?.GetHashCode() ?? 0);
 
                 if (Company is not null)
                 {
