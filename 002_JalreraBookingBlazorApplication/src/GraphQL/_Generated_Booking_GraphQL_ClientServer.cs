@@ -241,12 +241,18 @@ namespace Jalrera.Booking.Blazor.Application.GraphQL
 
                 foreach (var item_ in FaqItems)
                 {
-                    hashCode ^= (HashCodeMultiplier * item_.GetHashCode());
+                    if (item_ is not null)
+                    {
+                        hashCode ^= (HashCodeMultiplier * item_.GetHashCode());
+                    }
                 }
 
                 foreach (var item_ in AtmosphereImages)
                 {
-                    hashCode ^= (HashCodeMultiplier * item_.GetHashCode());
+                    if (item_ is not null)
+                    {
+                        hashCode ^= (HashCodeMultiplier * item_.GetHashCode());
+                    }
                 }
 
                 // SortOrder takes part in equality, so reordering experiences on the server
