@@ -51,7 +51,7 @@ public class LocalizationService
             return localization;
 
         // Find language
-        ILanguageFields localizationLanguage = Array.Find(_languages, l => l.Code == languageCode);
+        ILanguageFields localizationLanguage = Array.Find(_languages ?? [], l => l.Code == languageCode);
         if (localizationLanguage == null)
         {
             _logger.LogWarning("Language {LanguageCode} not found", languageCode);
