@@ -51,7 +51,7 @@ public class LocalizationStateProvider
             CultureInfo.DefaultThreadCurrentUICulture = cultureInfo;
 
             // Save to cookie
-            await _cookieService.WriteCookie(CultureCookie, CultureInfo.CurrentCulture.TwoLetterISOLanguageName,
+            await _cookieService.WriteCookie(CultureCookie, languageCode,
                 TimeSpan.FromDays(365));
 
             LocalizationState = new LocalizationState(languageCode, languageLocalization);
