@@ -83,10 +83,10 @@ public class OrderCart : LocalizedComponent
         decimal totalPrice = 0;
         foreach (IRaceTicketFields ticket in RaceTickets ?? Enumerable.Empty<IRaceTicketFields>())
         {
-            if (ShowDiscount)
+            if (ShowDiscount && ticket.Amount.HasValue)
             {
-                // Amount is dereferenced without a check on this path, so every ticket reaching it
-                // must carry an Amount.
+                // Only tickets that carry an Amount reach this path, so Amount is read here without
+                // a further check.
                 var discount = await VoucherService.GetDiscount(ticket.Experience,
                     ticket.Amount!.Value, VoucherState);
                 // With a euro voucher the ticket is counted at its undiscounted list price, so
