@@ -117,27 +117,32 @@ public class UpsellProduct : LocalizedComponent
         // they finish.
         await InvokeAsync(StateHasChanged);
 
-        // The returned order is not used here; the call only runs for its effect on the order
-        // service.
-        var order = await OrderService.GetCurrentOrder(false, true);
-        
-        // Products with no location entries are skipped, and IsLoading stays true for them.
-        if (Product.LocationProducts.Any())
+        try
         {
-            // The current location id is stored as a string and parsed here; a non-numeric id
-            // throws FormatException.
-            var orderFields = await OrderService.AddProductToOrder(Product,int.Parse(CurrentAppState.State.CurrentLocation.Id));
+            // The returned order is not used here; the call only runs for its effect on the order
+            // service.
+            var order = await OrderService.GetCurrentOrder(false, true);
             
-            if (orderFields.OrderProducts != null)
+            // Products with no location entries are skipped.
+            if (Product.LocationProducts.Any())
             {
-                ToastService.ShowInfoToast(Localizer["ProductAdded"]);
-                // Tags the order line whose product key matches, so the event carries that line
-                // rather than the whole order.
-                await TaggingService.AddToCart(orderFields.OrderProducts.FirstOrDefault(x => x.Product.Key == Product.Key));
-                // IsLoading is only reset on this path; any other outcome leaves the spinner shown
-                // and later clicks ignored.
-                IsLoading = false;
+                // The current location id is stored as a string and parsed here; a non-numeric id
+                // throws FormatException.
+                var orderFields = await OrderService.AddProductToOrder(Product,int.Parse(CurrentAppState.State.CurrentLocation.Id));
+                
+                if (orderFields?.OrderProducts != null)
+                {
+                    ToastService.ShowInfoToast(Localizer["ProductAdded"]);
+                    // Tags the order line whose product key matches, so the event carries that line
+                    // rather than the whole order.
+                    await TaggingService.AddToCart(orderFields.OrderProducts.FirstOrDefault(x => x.Product.Key == Product.Key));
+                }
             }
+        }
+        finally
+        {
+            IsLoading = false;
+            StateHasChanged();
         }
     }
 }
