@@ -34,7 +34,7 @@ public class PaymentFormValidator : AbstractValidator<PaymentForm>
       .WithMessage(localizer["Validation.PaymentMethodId"]);
     RuleFor(x => x.AgreeTermsAndCondition).NotEmpty()
       .WithMessage(localizer["Validation.AgreeTermsAndCondition"]);
-    RuleFor(x => x.Country).NotEmpty()
+    RuleFor(x => x.Country).Cascade(CascadeMode.Stop).NotEmpty()
       .WithMessage(localizer["Validation.Required"])
       .Must(country => Countries.CountryList.ContainsKey(country!))
       .WithMessage(localizer["Validation.InvalidCountry"]);
