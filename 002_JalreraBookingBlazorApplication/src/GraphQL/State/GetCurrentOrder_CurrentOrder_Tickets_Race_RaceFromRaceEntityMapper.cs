@@ -63,7 +63,7 @@ public class GetCurrentOrder_CurrentOrder_Tickets_Race_RaceFromRaceEntityMapper
         => !entityId.HasValue
             ? null
             : entityId.Value.Name.Equals("Circuit", global::System.StringComparison.Ordinal)
-                ? _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException(), (global::StrawberryShake.IEntityStoreSnapshot?)null)
+                ? _addProductToOrder_Orders_AddProductToOrder_Tickets_Race_Circuit_CircuitFromCircuitEntityMapper.Map(snapshot.GetEntity<global::Jalrera.Booking.Blazor.Application.GraphQL.State.CircuitEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException(), snapshot)
                 : throw new global::System.NotSupportedException();
     /// <summary>
     /// A null experience list stays null instead of becoming empty. Null items stay in the list as
