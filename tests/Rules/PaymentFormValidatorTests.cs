@@ -17,6 +17,7 @@ public class PaymentFormValidatorTests : Site
         { "PaymentMethodId", f => f.PaymentMethodId = "", "Choose a payment method" },
         { "AgreeTermsAndCondition", f => f.AgreeTermsAndCondition = false, "You must accept the terms and conditions" },
         { "Country", f => f.Country = "", "Required" },
+        { "Country", f => f.Country = null!, "Required" },
         { "Country", f => f.Country = "XX", "Choose a valid country" },
         { "CompanyName", f => f.IsBusiness = true, "Required" }
     };
