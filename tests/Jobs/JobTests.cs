@@ -10,7 +10,7 @@ namespace Jalrera.Booking.Blazor.Tests.Jobs;
 public class JobTests : Site
 {
     [Fact]
-    public async Task Job1_AnExternalVenueAsksFirstAndOpensItsSite()
+    public async Task AnExternalVenueAsksFirstAndOpensItsSite()
     {
         var cut = await Open("/");
         Do(cut, "[data-test=LocationOption__option__Racing_Arena_Berlin]", e => e.Click());
@@ -20,7 +20,7 @@ public class JobTests : Site
     }
 
     [Fact]
-    public async Task Job2_TheVoucherLinkAppliesAVoucher()
+    public async Task TheVoucherLinkAppliesAVoucher()
     {
         var cut = await Open("/vouchers");
         Do(cut, "[data-test=VoucherDialog__input]", e => e.Input("PERCENT10"));
@@ -31,7 +31,7 @@ public class JobTests : Site
     }
 
     [Fact]
-    public async Task Job3_ListsTheVisibleGroupsAndGoesOn()
+    public async Task ListsTheVisibleGroupsAndGoesOn()
     {
         var cut = await Open("/locations/1/groups");
         Wait(cut, () => Assert.Equal(["1", "2"], cut.FindAll("[data-test^=ExperienceGroupOption__option__]").Select(e => e.GetAttribute("data-test")![^1..])));
@@ -40,7 +40,7 @@ public class JobTests : Site
     }
 
     [Fact]
-    public async Task Job4_ListsTheGroupsExperiencesAndOpensOne()
+    public async Task ListsTheGroupsExperiencesAndOpensOne()
     {
         var cut = await Open("/locations/1/groups/1");
         Wait(cut, () => Assert.Equal(2, cut.FindAll("[data-test^=ExperienceOption__option__]").Count));
@@ -50,7 +50,7 @@ public class JobTests : Site
     }
 
     [Fact]
-    public async Task Job5_BooksTicketsForAChosenDateAndTime()
+    public async Task BooksTicketsForAChosenDateAndTime()
     {
         var cut = await Open("/locations/1/groups/1/experiences/1");
         Do(cut, "[data-test=CustomizeExperienceContent__ticket-amount]", e => e.Change(2));
@@ -66,7 +66,7 @@ public class JobTests : Site
     }
 
     [Fact]
-    public async Task Job6_TheOverviewShowsTheCartAndAddsAnExtra()
+    public async Task TheOverviewShowsTheCartAndAddsAnExtra()
     {
         await Book(2);
         var cut = await Open("/order/overview");
@@ -78,7 +78,7 @@ public class JobTests : Site
     }
 
     [Fact]
-    public async Task Job7_TheCheckoutSendsTheDetailsAndOpensThePaymentDropIn()
+    public async Task TheCheckoutSendsTheDetailsAndOpensThePaymentDropIn()
     {
         await Book(1);
         var cut = await Open("/order/checkout");
@@ -97,7 +97,7 @@ public class JobTests : Site
     }
 
     [Fact]
-    public async Task Job8_APaidOrderIsCompleteWithThePersonalizationLink()
+    public async Task APaidOrderIsCompleteWithThePersonalizationLink()
     {
         await Book(1);
         var reference = await StartPayment();
@@ -110,7 +110,7 @@ public class JobTests : Site
     }
 
     [Fact]
-    public async Task Job9_TheLanguageMenuSwitchesTheTextsAndKeepsTheChoice()
+    public async Task TheLanguageMenuSwitchesTheTextsAndKeepsTheChoice()
     {
         var cut = await Open("/");
         Wait(cut, () => Assert.Contains("Choose your venue", cut.Markup));
