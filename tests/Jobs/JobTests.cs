@@ -88,6 +88,8 @@ public class JobTests : Site
         Do(cut, "[data-test=OrderCheckout__last-name]", e => e.Change("Lovelace"));
         Do(cut, "[data-test=OrderCheckout__email]", e => e.Change("ada@example.com"));
         Do(cut, "[data-test=OrderCheckout__phone]", e => e.Change("612345678"));
+        // A picked method can still be changed.
+        Do(cut, "input[name=PaymentMethodId][value='1']", e => e.Change("1"));
         Do(cut, "input[name=PaymentMethodId][value='2']", e => e.Change("2"));
         Do(cut, "[data-test=OrderCheckout__terms-and-conditions]", e => e.Change(true));
         Do(cut, "form", e => e.Submit());

@@ -79,25 +79,24 @@ public sealed class OrderCheckout : LocalizedComponent
     protected override async Task OnInitializedAsync()
     {
         OrderService.OnStateChange += OrderUpdated;
-        _editContext = new EditContext(Model);
-        _validationMessageStore = new ValidationMessageStore(_editContext);
-        _editContext.OnValidationRequested += OnValidationRequested;
-        
-        _allowDiscountSecondRace = await FeatureManager.IsEnabledAsync("DiscountSecondRace");
         
         // The form state, payment methods and order are saved when prerendered state is persisted,
         // so the interactive render can restore them instead of fetching them again and losing
         // what was typed.
         _componentStateSubscription = State.RegisterOnPersisting(OnPersistingAsync, RenderMode.InteractiveAuto);
         // If restored state is found, the restored Model replaces the instance created above. The
-        // EditContext and message store were built on the earlier Model, so field identifiers that
-        // use the new Model point to a different object than the one _editContext tracks.
+        // EditContext and message store are built after this, so they track the Model the form shows.
         if (State.TryTakeFromJson<CheckoutState>(nameof(CheckoutState), out var restoredState))
         {
             Model = restoredState!.Model;
             PaymentMethods = restoredState!.PaymentMethods;
             Order = restoredState!.Order;
         }
+        _editContext = new EditContext(Model);
+        _validationMessageStore = new ValidationMessageStore(_editContext);
+        _editContext.OnValidationRequested += OnValidationRequested;
+        
+        _allowDiscountSecondRace = await FeatureManager.IsEnabledAsync("DiscountSecondRace");
         
         // This runs before the order fields are set. A sole payment method is then preselected
         // however the Model was obtained.
@@ -522,9 +521,9 @@ public sealed class OrderCheckout : LocalizedComponent
                 Model.CompanyVat, value => Model.CompanyVat = value);
         }
 
-        // The radio group is hidden once a method is chosen, including an automatic single-method
-        // choice. For that reason it also disappears right after the user picks an option.
-        if (string.IsNullOrEmpty(Model.PaymentMethodId))
+        // The radio group is hidden only when the single method was chosen automatically, so a
+        // picked method can still be changed.
+        if (PaymentMethods.Count != 1)
         {
             builder.OpenComponent<MidetorRadioGroup<string>>(143);
             builder.AddComponentParameter(144, "For", (Expression<Func<string>>)(() => Model.PaymentMethodId));
