@@ -1,5 +1,7 @@
 using Jalrera.Booking.Blazor.Application.Locations;
+using Jalrera.Booking.Blazor.Application.Localization.Models;
 using Jalrera.Booking.Blazor.Application.Localization.Services;
+using Microsoft.AspNetCore.Components;
 
 namespace Jalrera.Booking.Blazor.Tests.Rules;
 
@@ -13,5 +15,12 @@ public class LocalizationTests : Site
         var missing = localizer["NoSuchKey"];
         Assert.Equal(("NoSuchKey", true), (missing.Value, missing.ResourceNotFound));
         Assert.Equal("Go to Berlin", localizer["GoToExternalLocation", "Berlin"].Value);
+    }
+
+    [Fact]
+    public async Task TheLayoutCascadesTheLanguageSetBeforeItRenders()
+    {
+        var cut = await Open("/");
+        Assert.Equal("en", cut.FindComponent<CascadingValue<LocalizationState>>().Instance.Value?.LanguageCode);
     }
 }

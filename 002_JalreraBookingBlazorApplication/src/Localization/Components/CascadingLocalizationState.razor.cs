@@ -22,8 +22,8 @@ public class CascadingLocalizationState : ComponentBase, IDisposable
     public RenderFragment ChildContent { get; set; } = default!;
     
     /// <summary>
-    /// This stays null until the first change event arrives, so children must handle a null
-    /// cascaded value.
+    /// This starts from the provider's current state and is null only while the provider has none,
+    /// so children must handle a null cascaded value.
     /// </summary>
     private LocalizationState _currentLocalizationState = default!;
 
@@ -40,6 +40,7 @@ public class CascadingLocalizationState : ComponentBase, IDisposable
         // The handler must be removed in Dispose, otherwise the provider keeps this component
         // alive after it leaves the page.
         LocalizationStateProvider.LocalizationStateChanged += OnLocalizationStateChanged;
+        _currentLocalizationState = LocalizationStateProvider.GetLocalizationState();
     }
 
     private void OnLocalizationStateChanged(LocalizationState newLocalizationState)
