@@ -125,8 +125,14 @@ public abstract class Site : BunitContext
     /// <summary>Sends the customer's details and starts the payment, as the checkout does; gives the payment reference.</summary>
     protected async Task<string> StartPayment()
     {
-        var client = Get<IWebApiClient>();
-        await client.SetCustomerInfo.ExecuteAsync(new()
+        await SendCustomerInfo();
+        return (await Get<IWebApiClient>().StartPayment.ExecuteAsync(new() { PaymentMethodId = "1" })).Data!.Orders.StartPayment!.Reference!;
+    }
+
+    /// <summary>Sends the customer's details, as the checkout does.</summary>
+    protected async Task SendCustomerInfo()
+    {
+        await Get<IWebApiClient>().SetCustomerInfo.ExecuteAsync(new()
         {
             OrderDetails = new()
             {
@@ -134,7 +140,6 @@ public abstract class Site : BunitContext
                 AgreeTermsAndConditions = true, AgreeNewsLetter = false, InformCheapSecondRace = false
             }
         });
-        return (await client.StartPayment.ExecuteAsync(new() { PaymentMethodId = "1" })).Data!.Orders.StartPayment!.Reference!;
     }
 
     /// <summary>The arguments of each call of the JS function so far.</summary>

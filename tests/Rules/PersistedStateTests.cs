@@ -31,14 +31,7 @@ public class PersistedStateTests : Site
     {
         await Book(1);
         // The details are on the server's order too, as the page fills the form from it again after begin_checkout.
-        await Get<IWebApiClient>().SetCustomerInfo.ExecuteAsync(new()
-        {
-            OrderDetails = new()
-            {
-                IsBusiness = false, FirstName = "Ada", LastName = "Lovelace", Email = "ada@example.com", Phone = "+31612345678",
-                AgreeTermsAndConditions = true, AgreeNewsLetter = false, InformCheapSecondRace = false
-            }
-        });
+        await SendCustomerInfo();
         Persisted.Persist("CheckoutState", new
         {
             Model = new PaymentForm
